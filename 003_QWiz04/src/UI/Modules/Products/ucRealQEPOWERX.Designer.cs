@@ -1,0 +1,185 @@
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+
+namespace Q_Wiz_04.UI.Modules.Products
+{
+    public partial class ucRealQEPOWERX : DevExpress.XtraEditors.XtraUserControl
+    {
+        private void updateVisibleQEPOWERM(bool visible)
+        {
+            this.lblKWh2_Wh10.Visible = visible;
+            this.lblKWh3_Wh10.Visible = visible;
+            this.lblKWhSum_Wh10.Visible = visible;
+            this.lblKWh2_P_Wh10.Visible = visible;
+            this.lblKWh3_P_Wh10.Visible = visible;
+            this.lblKWhSum_P_Wh10.Visible = visible;
+            this.lblKWh2_N_Wh10.Visible = visible;
+            this.lblKWh3_N_Wh10.Visible = visible;
+            this.lblKWhSum_N_Wh10.Visible = visible;
+            this.lblKVARh2_VARh10.Visible = visible;
+            this.lblKVARh3_VARh10.Visible = visible;
+            this.lblKVARhSum_VARh10.Visible = visible;
+            this.lblKVARh2_I_VARh10.Visible = visible;
+            this.lblKVARh3_I_VARh10.Visible = visible;
+            this.lblKVARhSum_I_VARh10.Visible = visible;
+            this.lblKVARh2_C_VARh10.Visible = visible;
+            this.lblKVARh3_C_VARh10.Visible = visible;
+            this.lblKVARhSum_C_VARh10.Visible = visible;
+            this.lblKVAh2_VAh10.Visible = visible;
+            this.lblKVAh3_VAh10.Visible = visible;
+            this.lblKVAhSum_VAh10.Visible = visible;
+            this.txtKWh2.Visible = visible;
+            this.txtKWh3.Visible = visible;
+            this.txtKWhSum.Visible = visible;
+            this.txtKWh2Plus.Visible = visible;
+            this.txtKWh3Plus.Visible = visible;
+            this.txtKWhSumPlus.Visible = visible;
+            this.txtKWh2Neg.Visible = visible;
+            this.txtKWh3Neg.Visible = visible;
+            this.txtKWhSumNeg.Visible = visible;
+            this.txtKVARh2.Visible = visible;
+            this.txtKVARh3.Visible = visible;
+            this.txtKVARhSum.Visible = visible;
+            this.txtKVARh2Ind.Visible = visible;
+            this.txtKVARh3Ind.Visible = visible;
+            this.txtKVARhSumInd.Visible = visible;
+            this.txtKVARh2Cap.Visible = visible;
+            this.txtKVARh3Cap.Visible = visible;
+            this.txtKVARhSumCap.Visible = visible;
+            this.txtKVAh2.Visible = visible;
+            this.txtKVAh3.Visible = visible;
+            this.txtKVAhSum.Visible = visible;
+            this.lblVL2N.Visible = visible;
+            this.lblVL3N.Visible = visible;
+            this.lblVStarAvgN.Visible = visible;
+            this.lblV1L1L2.Visible = visible;
+            this.lblV1L2L3.Visible = visible;
+            this.lblV1L3L1.Visible = visible;
+            this.lblV1LineAvg.Visible = visible;
+            this.lblIL2.Visible = visible;
+            this.lblIL3.Visible = visible;
+            this.lblIN.Visible = visible;
+            this.lblIAvg.Visible = visible;
+            this.lblP2.Visible = visible;
+            this.lblP3.Visible = visible;
+            this.lblPSum.Visible = visible;
+            this.lblQ2.Visible = visible;
+            this.lblQ3.Visible = visible;
+            this.lblQSum.Visible = visible;
+            this.lblS2.Visible = visible;
+            this.lblS3.Visible = visible;
+            this.lblSSum.Visible = visible;
+            this.lblPF2.Visible = visible;
+            this.lblPF3.Visible = visible;
+            this.lblPF3PH.Visible = visible;
+            this.lblCF2.Visible = visible;
+            this.lblCF3.Visible = visible;
+            this.lblCF_N.Visible = visible;
+            this.txtVL2N.Visible = visible;
+            this.txtVL3N.Visible = visible;
+            this.txtVStarAvg.Visible = visible;
+            this.txtV1L1L2.Visible = visible;
+            this.txtV1L2L3.Visible = visible;
+            this.txtV1L3L1.Visible = visible;
+            this.txtVLineAvg.Visible = visible;
+            this.txtIL2.Visible = visible;
+            this.txtIL3.Visible = visible;
+            this.txtIN.Visible = visible;
+            this.txtIAvg.Visible = visible;
+            this.txtP2.Visible = visible;
+            this.txtP3.Visible = visible;
+            this.txtPSum.Visible = visible;
+            this.txtQ2.Visible = visible;
+            this.txtQ3.Visible = visible;
+            this.txtQSum.Visible = visible;
+            this.txtS2.Visible = visible;
+            this.txtS3.Visible = visible;
+            this.txtSSum.Visible = visible;
+            this.txtPF2.Visible = visible;
+            this.txtPF3.Visible = visible;
+            this.txtPF3PH.Visible = visible;
+            this.txtCF2.Visible = visible;
+            this.txtCF3.Visible = visible;
+            this.txtCFN.Visible = visible;
+            this.lblVL2NPeak.Visible = visible;
+            this.lblVL3NPeak.Visible = visible;
+            this.lblVL1L2Peak.Visible = visible;
+            this.lblVL2L3Peak.Visible = visible;
+            this.lblVL3L1Peak.Visible = visible;
+            this.lblIL2Peak.Visible = visible;
+            this.lblIL3Peak.Visible = visible;
+            this.lblINPeak.Visible = visible;
+            this.txtVL2NPeak.Visible = visible;
+            this.txtVL3NPeak.Visible = visible;
+            this.txtVL1L2Peak.Visible = visible;
+            this.txtVL2L3Peak.Visible = visible;
+            this.txtVL3L1Peak.Visible = visible;
+            this.txtIL2Peak.Visible = visible;
+            this.txtIL3Peak.Visible = visible;
+            this.txtINPeak.Visible = visible;
+            this.lblDPF2.Visible = visible;
+            this.lblDPF3.Visible = visible;
+            this.lblDPFN.Visible = visible;
+            this.lblTanPhi2.Visible = visible;
+            this.lblTanPhi3.Visible = visible;
+            this.lblTanPhiAvg.Visible = visible;
+            this.lblKFactorI2.Visible = visible;
+            this.lblKFactorI3.Visible = visible;
+            this.lblTHDVL2.Visible = visible;
+            this.lblTHDVL3.Visible = visible;
+            this.lblTHDVL12.Visible = visible;
+            this.lblTHDV23.Visible = visible;
+            this.lblTHDVL31.Visible = visible;
+            this.lblTHDIL2.Visible = visible;
+            this.lblTHDIL3.Visible = visible;
+            this.lblTHDIN.Visible = visible;
+            this.lblTDDIL2.Visible = visible;
+            this.lblTDDIL3.Visible = visible;
+            this.txtDPF2.Visible = visible;
+            this.txtDPF3.Visible = visible;
+            this.txtDPFN.Visible = visible;
+            this.txtTanPhi2.Visible = visible;
+            this.txtTanPhi3.Visible = visible;
+            this.txtTanPhiAvg.Visible = visible;
+            this.txtKFactorI2.Visible = visible;
+            this.txtKFactorI3.Visible = visible;
+            this.txtTHDVL2.Visible = visible;
+            this.txtTHDVL3.Visible = visible;
+            this.txtTHDVL12.Visible = visible;
+            this.txtTHDVL23.Visible = visible;
+            this.txtTHDVL31.Visible = visible;
+            this.txtTHDIL2.Visible = visible;
+            this.txtTHDIL3.Visible = visible;
+            this.txtTHDILN.Visible = visible;
+            this.txtTDDIL2.Visible = visible;
+            this.txtTDDIL3.Visible = visible;
+            this.lblP2TOverThresh.Visible = visible;
+            this.lblP3TOverThresh.Visible = visible;
+            this.lblPSumTOverThresh.Visible = visible;
+            this.lblP2MaxDemand.Visible = visible;
+            this.lblP3MaxDemand.Visible = visible;
+            this.lblPSumMaxDemand.Visible = visible;
+            this.lblTimeP2Max.Visible = visible;
+            this.lblTimeP3Max.Visible = visible;
+            this.lblTimePSumMax.Visible = visible;
+            this.txtP2TThresh.Visible = visible;
+            this.txtP3TThresh.Visible = visible;
+            this.txtPSumTThresh.Visible = visible;
+            this.txtP2MaxDemand.Visible = visible;
+            this.txtP3MaxDemand.Visible = visible;
+            this.txtPSumMaxDemand.Visible = visible;
+            this.txtTP2MaxDemand.Visible = visible;
+            this.txtTP3MaxDemand.Visible = visible;
+            this.txtTPSumMaxDemand.Visible = visible;
+        }
+
+        protected override void Dispose(bool disposing)
+        {
+            if (disposing && (components != null))
+            {
+                components.Dispose();
+            }
+            base.Dispose(disposing);
+        }
+    }
+}
