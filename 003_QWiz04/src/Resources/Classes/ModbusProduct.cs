@@ -1,5 +1,4 @@
 using Q_Wiz_04.Resources.Assets;
-using Q_Wiz_04.Resources.Singleton;
 using System;
 using System.Collections.Generic;
 using System.Linq;

@@ -2,8 +2,6 @@ using System;
 using System.Drawing;
 using System.Windows.Forms;
 using DevExpress.XtraBars;
-using DevExpress.XtraBars.Navigation;
-using DevExpress.XtraBars.Ribbon;
 using DevExpress.XtraEditors;
 
 namespace Q_Wiz_04.UI.Modules.Products

@@ -6,28 +6,19 @@ using DevExpress.LookAndFeel;
 using DevExpress.Utils;
 using DevExpress.XtraBars;
 using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Columns;
-using Q_Wiz_04.Drivers;
 using EasyModbus;
 using Q_Wiz_04.Resources.Assets;
 using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraEditors.DXErrorProvider;
-using DevExpress.XtraGrid.Views.Layout;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Threading;
-using Q_Wiz_04.Drivers.JSON_Model.Profiles_Old;
-using Q_Wiz_04.Drivers.JSON_Model.Profiles;
 
-using Q_Wiz_04.Uses;
 
 
 using DevExpress.XtraTab;
 
 
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
-using DevExpress.XtraEditors.Mask.Design;
-using Q_Wiz_04.Drivers.JSON_Model.Profile_MID;
 
 
 
