@@ -29,16 +29,31 @@ namespace DevExpress.XtraEditors
         public UserLookAndFeel LookAndFeel { get; } = new UserLookAndFeel();
     }
 
+    /// <summary>
+    /// A modal message with an OK button, the only one the program asks for.
+    /// </summary>
     public static class XtraMessageBox
     {
         public static DialogResult Show(string text)
         {
-            return MessageBox.Show(text);
+            return Show(text, "", MessageBoxButtons.OK, MessageBoxIcon.None);
         }
 
         public static DialogResult Show(string text, string caption, MessageBoxButtons buttons, MessageBoxIcon icon)
         {
-            return MessageBox.Show(text, caption, buttons, icon);
+            using (XtraForm box = new XtraForm())
+            {
+                box.Text = caption;
+                box.FormBorderStyle = FormBorderStyle.FixedDialog;
+                box.StartPosition = FormStartPosition.CenterScreen;
+                box.ClientSize = new Size(380, 120);
+                Label message = new Label { Text = text, Location = new Point(15, 15), Size = new Size(350, 55) };
+                Button okButton = new Button { Text = "OK", DialogResult = DialogResult.OK, Location = new Point(290, 80) };
+                box.Controls.Add(message);
+                box.Controls.Add(okButton);
+                box.AcceptButton = okButton;
+                return box.ShowDialog();
+            }
         }
     }
 
