@@ -3,6 +3,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Q_Wiz_04;
 using Q_Wiz_04.UI.Modules;
+using Q_Wiz_04.UI.Modules.Products;
 using Xunit;
 
 namespace QWiz04.Tests
@@ -49,6 +50,7 @@ namespace QWiz04.Tests
                 Repo.Find<ToggleSwitch>(view, "tglOnline").IsOn = false;
                 tile.PerformClick();
                 Assert.Empty(view.Controls.Find("ucSerialPortComm", true));
+                Assert.True(Repo.Find<QAPOWERMXX>(view, "QAPOWERMXX").Visible);
             }
         }
     }

@@ -4,6 +4,7 @@ using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Q_Wiz_04.Resources.Classes;
 using Q_Wiz_04.UI.Modules;
+using Q_Wiz_04.UI.Modules.Products;
 
 namespace Q_Wiz_04
 {
@@ -131,13 +132,13 @@ namespace Q_Wiz_04
                 case 3:
                 case 33:
                     // QA-POWER-M
-
+                    showProductScreen(new QAPOWERMXX());
                     break;
                 case 5:
                 case 10:
                 case 11:
                     // QA-OMNI, QA-TEMP, QA-VI
-
+                    showProductScreen(new QAOMNITEMPVI(mid));
                     break;
             }
         }
@@ -147,6 +148,37 @@ namespace Q_Wiz_04
         /// </summary>
         public void openCommConf01(int mid)
         {
+            switch (mid)
+            {
+                case 3:
+                case 33:
+                case 5:
+                case 10:
+                case 11:
+                    openProductScreen(mid);
+                    break;
+                case 4:
+                case 16:
+                    ParamQIXXXV485 paramQIV = new ParamQIXXXV485 { MID = mid };
+                    showProductScreen(new ucOfflineSettings(SettingRow.ofObject(paramQIV), paramQIV.ExportToConfigFile, path => paramQIV.ImportAndSetParametersFromConfigFile(path, paramQIV)));
+                    break;
+                case 50:
+                    ParamQI50DO485 paramQIDO = new ParamQI50DO485 { MID = mid };
+                    showProductScreen(new ucOfflineSettings(SettingRow.ofObject(paramQIDO), paramQIDO.ExportToConfigFile, path => paramQIDO.ImportAndSetParametersFromConfigFile(path, paramQIDO)));
+                    break;
+                case 7:
+                case 48:
+                case 18:
+                case 19:
+                case 22:
+                    ParamQIPOWERXXX485 paramQIPOWER = new ParamQIPOWERXXX485 { MID = mid };
+                    showProductScreen(new ucOfflineSettings(SettingRow.ofObject(paramQIPOWER), paramQIPOWER.ExportToConfigFile, path => paramQIPOWER.ImportAndSetParametersFromConfigFile(path, paramQIPOWER)));
+                    break;
+                default:
+                    // QE-CURRENT-485 (15), -H (25), QA-12DI-4DO (9), QE-8DI (34) and QA-8DO (27).
+                    showMessageBoxOKResult("Information", "This product has no offline settings in this program.", 1);
+                    break;
+            }
         }
 
         public void showWaitForm()

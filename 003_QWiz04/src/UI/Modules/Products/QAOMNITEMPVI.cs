@@ -7,6 +7,45 @@ namespace Q_Wiz_04.UI.Modules.Products
 {
   public partial class QAOMNITEMPVI : XtraUserControl
   {
+    /// <summary>
+    /// The model shown: 5 (QA-OMNI) takes any input, 10 (QA-TEMP) only the temperature inputs
+    /// and 11 (QA-VI) only voltage and current.
+    /// </summary>
+    private int ucMID;
+
+    public QAOMNITEMPVI(int mid)
+    {
+      this.ucMID = mid;
+      this.InitializeComponent();
+      // QA-TEMP starts on its first temperature input, the others on voltage.
+      if (this.ucMID == 10)
+        this.cmbAnalogInput.SelectedIndex = 2;
+      this.updateEnabled();
+    }
+
+    /// <summary>
+    /// Sets the output labels by analog mode, as QAPOWERMXX does, and the input labels by the
+    /// input; only a temperature input lets tglTempMeasUnit choose its unit.
+    /// </summary>
+    private void updateEnabled()
+    {
+      switch (this.cmbAnalogMode.SelectedIndex)
+      {
+        case 0:
+          this.lblOutBeginScale.Text = "Output begin scale [mV]";
+          this.lblOutEndScale.Text = "Output end scale [mV]";
+          break;
+        case 1:
+          this.lblOutBeginScale.Text = "Output begin scale [µA]";
+          this.lblOutEndScale.Text = "Output end scale [µA]";
+          break;
+      }
+      this.tglTempMeasUnit.Enabled = this.cmbAnalogInput.SelectedIndex >= 2;
+      string unit = this.cmbAnalogInput.SelectedIndex == 0 ? "V" : this.cmbAnalogInput.SelectedIndex == 1 ? "mA" : (this.tglTempMeasUnit.IsOn ? "°F" : "°C");
+      this.lblInBeginScale.Text = "Input begin scale [" + unit + "]";
+      this.lblInEndScale.Text = "Input end scale [" + unit + "]";
+    }
+
     private void cmbAnalogMode_SelectedIndexChanged(
       object sender,
       EventArgs e)

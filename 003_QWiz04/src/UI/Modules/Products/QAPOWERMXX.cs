@@ -8,6 +8,15 @@ namespace Q_Wiz_04.UI.Modules.Products
 {
     public partial class QAPOWERMXX : XtraUserControl
     {
+        /// <summary>
+        /// Builds the screen, then sets labels, limits and enabled states from its first choices.
+        /// </summary>
+        public QAPOWERMXX()
+        {
+            InitializeComponent();
+            updateEnabled();
+        }
+
         #region "Functions"
         #region "Visibility"
         /// <summary>
