@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.ComponentModel;
 using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
@@ -21,7 +22,8 @@ namespace Q_Wiz_04.UI.Modules
             InitializeComponent();
             this.save = save;
             this.load = load;
-            gridSettings.DataSource = rows;
+            // A BindingList, as a plain list leaves the grid's columns read-only under Mono.
+            gridSettings.DataSource = new BindingList<SettingRow>(rows);
         }
 
         private void btnSave_Click(object sender, EventArgs e)

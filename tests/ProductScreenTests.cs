@@ -12,7 +12,7 @@ using Xunit;
 
 namespace QWiz04.Tests
 {
-    public class OfflineTests
+    public class ProductScreenTests
     {
         [Fact]
         public void OfflineTileShowsItsSettingsOrSaysItHasNone()
@@ -24,6 +24,7 @@ namespace QWiz04.Tests
                 Repo.Find<Button>(view, "btnQI50V485").PerformClick();
                 ucOfflineSettings screen = Repo.Find<ucOfflineSettings>(view, "ucOfflineSettings");
                 DataGridViewRow row = Repo.Find<GridControl>(screen, "gridSettings").Rows.Cast<DataGridViewRow>().Single(r => (string)r.Cells["Name"].Value == "inputEndScale");
+                Assert.False(row.Cells["Value"].ReadOnly);
                 row.Cells["Value"].Value = "20";
                 screen.saveSettings(file);
                 Assert.Contains("\"inputEndScale\": \"20\"", File.ReadAllText(file));
