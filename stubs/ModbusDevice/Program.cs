@@ -52,21 +52,30 @@ namespace ModbusDevice
                 return 2;
             }
 
-            var slave = new Slave((byte)id, Slave.Load(file));
+            Slave slave;
             string where = "";
-            if (tcp != 0)
+            try
             {
-                var listener = new TcpListener(IPAddress.Loopback, tcp);
-                listener.Start();
-                Start(() => AcceptLoop(listener, slave));
-                where += " tcp 127.0.0.1:" + tcp;
+                slave = new Slave((byte)id, Slave.Load(file));
+                if (tcp != 0)
+                {
+                    var listener = new TcpListener(IPAddress.Loopback, tcp);
+                    listener.Start();
+                    Start(() => AcceptLoop(listener, slave));
+                    where += " tcp 127.0.0.1:" + tcp;
+                }
+                if (serial != null)
+                {
+                    var input = new FileStream(serial, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
+                    var output = new FileStream(serial, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
+                    Start(() => ServeRtu(input, output, slave));
+                    where += " serial " + serial;
+                }
             }
-            if (serial != null)
+            catch (Exception ex)
             {
-                var input = new FileStream(serial, FileMode.Open, FileAccess.Read, FileShare.ReadWrite, 1);
-                var output = new FileStream(serial, FileMode.Open, FileAccess.Write, FileShare.ReadWrite, 1);
-                Start(() => ServeRtu(input, output, slave));
-                where += " serial " + serial;
+                Console.Error.WriteLine("cannot start: " + ex.Message);
+                return 1;
             }
             Log("listening id " + id + where);
             Thread.Sleep(Timeout.Infinite);

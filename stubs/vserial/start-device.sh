@@ -31,24 +31,20 @@ for link in "$tty" "$dev"; do
     rm -f "$link"
 done
 
-socat "pty,link=$tty,raw,echo=0" "pty,link=$dev,raw,echo=0" </dev/null >/dev/null &
-socat_pid=$!
-cleanup()
-{
-    kill "$socat_pid" 2>/dev/null || true
-    rm -f "$tty" "$dev"
-}
-trap cleanup EXIT
+# A keeper subshell owns socat. Its trap ends socat and removes the links once this pid is gone:
+# after the exec below that pid is the device's, so socat goes when the device exits.
+(
+    socat "pty,link=$tty,raw,echo=0" "pty,link=$dev,raw,echo=0" &
+    socat_pid=$!
+    trap 'kill "$socat_pid" 2>/dev/null; wait "$socat_pid" 2>/dev/null; rm -f "$tty" "$dev"' EXIT
+    while kill -0 $$ 2>/dev/null; do sleep 0.5; done
+) </dev/null >/dev/null 2>&1 &
 
 for _ in $(seq 50); do
     [ -e "$tty" ] && [ -e "$dev" ] && break
     sleep 0.1
 done
 [ -e "$tty" ] && [ -e "$dev" ] || { echo "socat did not make $tty and $dev" >&2; exit 1; }
-
-# After exec this script's pid is the device's: the watcher cleans up once that pid is gone.
-trap - EXIT
-( while kill -0 $$ 2>/dev/null; do sleep 0.5; done; cleanup ) </dev/null >/dev/null 2>&1 &
 
 echo "virtual line $tty <-> $dev; run the program with:" >&2
 echo "LD_PRELOAD=$here/libttyshim.so mono <exe>" >&2
