@@ -245,6 +245,12 @@ namespace DevExpress.XtraEditors
 
     public class CheckEdit : CheckBox
     {
+        public CheckEdit()
+        {
+            Properties = new RepositoryItemCheckEdit(this);
+        }
+
+        public RepositoryItemCheckEdit Properties { get; }
     }
 
     /// <summary>
@@ -377,7 +383,8 @@ namespace DevExpress.XtraEditors.Controls
 namespace DevExpress.XtraEditors.Repository
 {
     /// <summary>
-    /// The settings of one editor; ReadOnly acts on it.
+    /// The settings of one editor; ReadOnly acts on it: a read-only check box keeps its state
+    /// when clicked.
     /// </summary>
     public class RepositoryItem : ISupportInitialize
     {
@@ -398,6 +405,8 @@ namespace DevExpress.XtraEditors.Repository
                 readOnly = value;
                 if (Owner is TextBoxBase box)
                     box.ReadOnly = value;
+                else if (Owner is CheckBox check)
+                    check.AutoCheck = !value;
                 else
                     Owner.Enabled = !value;
             }
@@ -410,6 +419,11 @@ namespace DevExpress.XtraEditors.Repository
     public class RepositoryItemTextEdit : RepositoryItem
     {
         public RepositoryItemTextEdit(Control owner) : base(owner) { }
+    }
+
+    public class RepositoryItemCheckEdit : RepositoryItem
+    {
+        public RepositoryItemCheckEdit(CheckBox owner) : base(owner) { }
     }
 
     public class RepositoryItemComboBox : RepositoryItem

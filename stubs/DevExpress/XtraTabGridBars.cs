@@ -82,6 +82,7 @@ namespace DevExpress.XtraGrid.Views.Base
     public class BaseView : Component, ISupportInitialize
     {
         public GridControl GridControl { get; set; }
+        public string Name { get; set; }
 
         public void BeginInit() { }
         public void EndInit() { }
