@@ -127,6 +127,14 @@ namespace Q_Wiz_04
             switch (mid)
             {
                 // QE-POWER
+                case 23:
+                case 28:
+                case 32:
+                case 61:
+                case 36:
+                case 37:
+                    showProductScreen(new UI.Modules.Products.ucRealQEPOWERX(new UI.Modules.Products.ParamQEPOWERX(this, device)));
+                    break;
 
                 case 3:
                 case 33:

@@ -28,6 +28,313 @@ namespace Q_Wiz_04.UI.Modules.Products
             createRegAlarm();
         }
 
+        /// <summary>
+        /// The channels whose harmonics and interharmonics the device measures, in the order of
+        /// the screen's cmbHarmonics and cmbInterharmonics items.
+        /// </summary>
+        public static readonly string[] harmonicChannels = { "V L1 N", "V L2 N", "V L3 N", "V L1 L2", "V L2 L3", "V L3 L1", "I L1", "I L2", "I L3", "I N" };
+
+        /// <summary>
+        /// Builds modbusProduct with the register map every QE-POWER model shares; the
+        /// single-phase models use the first-phase registers. Holding addresses: 0, 1 and 196 to
+        /// 198 are the device info getInfo reads; 100-133 the configuration ExportToConfigFile
+        /// saves; 200-255 the energies; 260-262 the error and status flags; 270-273 the reset
+        /// commands; 358-721 the measurements, at their alarm-table number less 40001 and under
+        /// the three-phase table's names; 800-979 the RAM event logs; 1000-2799 the EEPROM event
+        /// logs; 3000-4279 the harmonics and 4300-5579 the interharmonics. Floats take two
+        /// registers, least significant word first.
+        /// </summary>
+        private void registerProduct()
+        {
+            List<ModbusRegister> registers = new List<ModbusRegister>
+            {
+                new ModbusRegister("address", 100, "ushort", "c", "1"),
+                new ModbusRegister("delay", 101, "ushort", "c", "0"),
+                // The codes of Common.retBaudFromReg and retParityFromReg: 9600 baud, no parity.
+                new ModbusRegister("baudrate", 102, "ushort", "c", "3"),
+                new ModbusRegister("parity", 103, "ushort", "c", "0"),
+                new ModbusRegister("conf_flag", 104, "ushort", "c", "0"),
+                new ModbusRegister("led_settings", 105, "ushort", "c", "0"),
+                new ModbusRegister("ct_trans_ratio", 106, "ushort", "c", "1"),
+                new ModbusRegister("ct_trans_delay", 107, "ushort", "c", "0"),
+                new ModbusRegister("vt_trans_ratio", 108, "ushort", "c", "1"),
+                new ModbusRegister("vt_trans_delay", 109, "ushort", "c", "0"),
+                new ModbusRegister("min_volt_ripple", 110, "ushort", "c", "0"),
+                new ModbusRegister("min_curr_ripple", 111, "ushort", "c", "0"),
+                new ModbusRegister("min_pow_ripple", 112, "ushort", "c", "0"),
+                new ModbusRegister("dc_filter", 113, "ushort", "c", "0"),
+                new ModbusRegister("ac_filter", 114, "ushort", "c", "0"),
+                new ModbusRegister("minute_max_demand", 115, "ushort", "c", "15"),
+                new ModbusRegister("or_settings", 116, "ushort", "c", "0"),
+                new ModbusRegister("second_mean_rms", 117, "ushort", "c", "1"),
+                new ModbusRegister("second_max_rms", 118, "ushort", "c", "1"),
+                new ModbusRegister("second_min_rms", 119, "ushort", "c", "1"),
+                new ModbusRegister("energy_unit_factor", 120, "ushort", "c", "1"),
+                new ModbusRegister("volt_unbalance_setpoint", 121, "ushort", "c", "2"),
+                // Bits 0-2 the voltage order code, 4-6 the current order code (the codes of the
+                // screen's rdPhaseConfVoltage and rdPhaseConfCurrent items), 8-10 the direction of
+                // I1, I2 and I3 (1 inverse) and 15 the custom configuration switched on.
+                new ModbusRegister("phase_cust_conf", 122, "ushort", "c", "0"),
+                new ModbusRegister("alarm_delay", 123, "ushort", "c", "0"),
+                // An alarm-table number, such as 40359 for V L1 N.
+                new ModbusRegister("alarm_reg_start_addr", 124, "ushort", "c", "40359"),
+                new ModbusRegister("alarm_trip_value", 125, "ushort", "c", "0"),
+                new ModbusRegister("alarm_hyster", 126, "ushort", "c", "0"),
+                new ModbusRegister("alarm_trip_value_2", 127, "ushort", "c", "0"),
+                new ModbusRegister("power_thresh_exceeding", 128, "ushort", "c", "0"),
+                new ModbusRegister("nominal_star_volt", 129, "ushort", "c", "230"),
+                new ModbusRegister("sag_perc_level", 130, "ushort", "c", "90"),
+                new ModbusRegister("swell_perc_level", 131, "ushort", "c", "110"),
+                new ModbusRegister("interrup_perc_level", 132, "ushort", "c", "5"),
+                new ModbusRegister("min_duration_cutoff", 133, "ushort", "c", "10"),
+
+                // Energies, in the units the screen's labels give: Wh/10, VARh/10 and VAh/10.
+                new ModbusRegister("kWh L1", 200, "float", "r", "NA"),
+                new ModbusRegister("kWh L2", 202, "float", "r", "NA"),
+                new ModbusRegister("kWh L3", 204, "float", "r", "NA"),
+                new ModbusRegister("kWh SUM", 206, "float", "r", "NA"),
+                new ModbusRegister("kWh L1 plus", 208, "float", "r", "NA"),
+                new ModbusRegister("kWh L2 plus", 210, "float", "r", "NA"),
+                new ModbusRegister("kWh L3 plus", 212, "float", "r", "NA"),
+                new ModbusRegister("kWh SUM plus", 214, "float", "r", "NA"),
+                new ModbusRegister("kWh L1 neg", 216, "float", "r", "NA"),
+                new ModbusRegister("kWh L2 neg", 218, "float", "r", "NA"),
+                new ModbusRegister("kWh L3 neg", 220, "float", "r", "NA"),
+                new ModbusRegister("kWh SUM neg", 222, "float", "r", "NA"),
+                new ModbusRegister("kVARh L1", 224, "float", "r", "NA"),
+                new ModbusRegister("kVARh L2", 226, "float", "r", "NA"),
+                new ModbusRegister("kVARh L3", 228, "float", "r", "NA"),
+                new ModbusRegister("kVARh SUM", 230, "float", "r", "NA"),
+                new ModbusRegister("kVARh L1 ind", 232, "float", "r", "NA"),
+                new ModbusRegister("kVARh L2 ind", 234, "float", "r", "NA"),
+                new ModbusRegister("kVARh L3 ind", 236, "float", "r", "NA"),
+                new ModbusRegister("kVARh SUM ind", 238, "float", "r", "NA"),
+                new ModbusRegister("kVARh L1 cap", 240, "float", "r", "NA"),
+                new ModbusRegister("kVARh L2 cap", 242, "float", "r", "NA"),
+                new ModbusRegister("kVARh L3 cap", 244, "float", "r", "NA"),
+                new ModbusRegister("kVARh SUM cap", 246, "float", "r", "NA"),
+                new ModbusRegister("kVAh L1", 248, "float", "r", "NA"),
+                new ModbusRegister("kVAh L2", 250, "float", "r", "NA"),
+                new ModbusRegister("kVAh L3", 252, "float", "r", "NA"),
+                new ModbusRegister("kVAh SUM", 254, "float", "r", "NA"),
+
+                // Error flags 0 to 15 and 16 to 31, one bit each, read with Common.ReadBit.
+                new ModbusRegister("error_flags_low", 260, "binary", "r", "NA"),
+                new ModbusRegister("error_flags_high", 261, "binary", "r", "NA"),
+                // Bit 0 a wrong phase order, bit 1 a zero crossing detected.
+                new ModbusRegister("status_flags", 262, "binary", "r", "NA"),
+
+                // Writing 1 clears the log or the values it names.
+                new ModbusRegister("reset_sag_events", 270, "ushort", "w", "NA"),
+                new ModbusRegister("reset_swell_events", 271, "ushort", "w", "NA"),
+                new ModbusRegister("reset_interruption_events", 272, "ushort", "w", "NA"),
+                new ModbusRegister("reset_max_power_thresholds", 273, "ushort", "w", "NA"),
+
+                // Measurements, under the three-phase alarm table's names.
+                new ModbusRegister("V L1 N", 358, "float", "r", "NA"),
+                new ModbusRegister("V L2 N", 360, "float", "r", "NA"),
+                new ModbusRegister("V L3 N", 362, "float", "r", "NA"),
+                new ModbusRegister("V STAR AVG", 364, "float", "r", "NA"),
+                new ModbusRegister("V L1 L2", 366, "float", "r", "NA"),
+                new ModbusRegister("V L2 L3", 368, "float", "r", "NA"),
+                new ModbusRegister("V L3 L1", 370, "float", "r", "NA"),
+                new ModbusRegister("V LINE AVG", 372, "float", "r", "NA"),
+                new ModbusRegister("I L1", 374, "float", "r", "NA"),
+                new ModbusRegister("I L2", 376, "float", "r", "NA"),
+                new ModbusRegister("I L3", 378, "float", "r", "NA"),
+                new ModbusRegister("I N", 380, "float", "r", "NA"),
+                new ModbusRegister("I AVG", 382, "float", "r", "NA"),
+                new ModbusRegister("P1", 384, "float", "r", "NA"),
+                new ModbusRegister("P2", 386, "float", "r", "NA"),
+                new ModbusRegister("P3", 388, "float", "r", "NA"),
+                new ModbusRegister("P SUM", 390, "float", "r", "NA"),
+                new ModbusRegister("Q1", 392, "float", "r", "NA"),
+                new ModbusRegister("Q2", 394, "float", "r", "NA"),
+                new ModbusRegister("Q3", 396, "float", "r", "NA"),
+                new ModbusRegister("Q SUM", 398, "float", "r", "NA"),
+                new ModbusRegister("S1", 400, "float", "r", "NA"),
+                new ModbusRegister("S2", 402, "float", "r", "NA"),
+                new ModbusRegister("S3", 404, "float", "r", "NA"),
+                new ModbusRegister("S SUM", 406, "float", "r", "NA"),
+                new ModbusRegister("PF1", 408, "float", "r", "NA"),
+                new ModbusRegister("PF2", 410, "float", "r", "NA"),
+                new ModbusRegister("PF3", 412, "float", "r", "NA"),
+                new ModbusRegister("PF 3PH", 414, "float", "r", "NA"),
+                new ModbusRegister("CF1", 416, "float", "r", "NA"),
+                new ModbusRegister("CF2", 418, "float", "r", "NA"),
+                new ModbusRegister("CF3", 420, "float", "r", "NA"),
+                new ModbusRegister("CF N", 422, "float", "r", "NA"),
+                new ModbusRegister("Frequency", 424, "float", "r", "NA"),
+                new ModbusRegister("V L1 N peak", 426, "float", "r", "NA"),
+                new ModbusRegister("V L2 N peak", 428, "float", "r", "NA"),
+                new ModbusRegister("V L3 N peak", 430, "float", "r", "NA"),
+                new ModbusRegister("V L1 L2 peak", 432, "float", "r", "NA"),
+                new ModbusRegister("V L2 L3 peak", 434, "float", "r", "NA"),
+                new ModbusRegister("V L3 L1 peak", 436, "float", "r", "NA"),
+                new ModbusRegister("I L1 peak", 438, "float", "r", "NA"),
+                new ModbusRegister("I L2 peak", 440, "float", "r", "NA"),
+                new ModbusRegister("I L3 peak", 442, "float", "r", "NA"),
+                new ModbusRegister("I N peak", 444, "float", "r", "NA"),
+                new ModbusRegister("DPF1", 466, "float", "r", "NA"),
+                new ModbusRegister("DPF2", 468, "float", "r", "NA"),
+                new ModbusRegister("DPF3", 470, "float", "r", "NA"),
+                new ModbusRegister("DPF N", 472, "float", "r", "NA"),
+                new ModbusRegister("TAN FI 1", 474, "float", "r", "NA"),
+                new ModbusRegister("TAN FI 2", 476, "float", "r", "NA"),
+                new ModbusRegister("TAN FI 3", 478, "float", "r", "NA"),
+                new ModbusRegister("TAN FI AVG", 480, "float", "r", "NA"),
+                new ModbusRegister("V L1 N RMS AVG", 486, "float", "r", "NA"),
+                new ModbusRegister("V L1 N RMS MAX", 488, "float", "r", "NA"),
+                new ModbusRegister("V L1 N RMS min", 490, "float", "r", "NA"),
+                new ModbusRegister("V L2 N RMS AVG", 492, "float", "r", "NA"),
+                new ModbusRegister("V L2 N RMS MAX", 494, "float", "r", "NA"),
+                new ModbusRegister("V L2 N RMS min", 496, "float", "r", "NA"),
+                new ModbusRegister("V L3 N RMS AVG", 498, "float", "r", "NA"),
+                new ModbusRegister("V L3 N RMS MAX", 500, "float", "r", "NA"),
+                new ModbusRegister("V L3 N RMS min", 502, "float", "r", "NA"),
+                new ModbusRegister("V STAR AVG RMS AVG", 504, "float", "r", "NA"),
+                new ModbusRegister("V STAR AVG RMS MAX", 506, "float", "r", "NA"),
+                new ModbusRegister("V STAR AVG RMS min", 508, "float", "r", "NA"),
+                new ModbusRegister("V L1 L2 RMS AVG", 510, "float", "r", "NA"),
+                new ModbusRegister("V L1 L2 RMS MAX", 512, "float", "r", "NA"),
+                new ModbusRegister("V L1 L2 RMS min", 514, "float", "r", "NA"),
+                new ModbusRegister("V L2 L3 RMS AVG", 516, "float", "r", "NA"),
+                new ModbusRegister("V L2 L3 RMS MAX", 518, "float", "r", "NA"),
+                new ModbusRegister("V L2 L3 RMS min", 520, "float", "r", "NA"),
+                new ModbusRegister("V L3 L1 RMS AVG", 522, "float", "r", "NA"),
+                new ModbusRegister("V L3 L1 RMS MAX", 524, "float", "r", "NA"),
+                new ModbusRegister("V L3 L1 RMS min", 526, "float", "r", "NA"),
+                new ModbusRegister("V LINE AVG RMS AVG", 528, "float", "r", "NA"),
+                new ModbusRegister("V LINE AVG RMS MAX", 530, "float", "r", "NA"),
+                new ModbusRegister("V LINE AVG RMS min", 532, "float", "r", "NA"),
+                new ModbusRegister("I L1 RMS AVG", 534, "float", "r", "NA"),
+                new ModbusRegister("I L1 RMS MAX", 536, "float", "r", "NA"),
+                new ModbusRegister("I L1 RMS min", 538, "float", "r", "NA"),
+                new ModbusRegister("I L2 RMS AVG", 540, "float", "r", "NA"),
+                new ModbusRegister("I L2 RMS MAX", 542, "float", "r", "NA"),
+                new ModbusRegister("I L2 RMS min", 544, "float", "r", "NA"),
+                new ModbusRegister("I L3 RMS AVG", 546, "float", "r", "NA"),
+                new ModbusRegister("I L3 RMS MAX", 548, "float", "r", "NA"),
+                new ModbusRegister("I L3 RMS min", 550, "float", "r", "NA"),
+                new ModbusRegister("I N RMS AVG", 552, "float", "r", "NA"),
+                new ModbusRegister("I N RMS MAX", 554, "float", "r", "NA"),
+                new ModbusRegister("I N RMS min", 556, "float", "r", "NA"),
+                new ModbusRegister("I AVG RMS AVG", 558, "float", "r", "NA"),
+                new ModbusRegister("I AVG RMS MAX", 560, "float", "r", "NA"),
+                new ModbusRegister("I AVG RMS min", 562, "float", "r", "NA"),
+                new ModbusRegister("P1 RMS AVG", 564, "float", "r", "NA"),
+                new ModbusRegister("P1 RMS MAX", 566, "float", "r", "NA"),
+                new ModbusRegister("P1 RMS min", 568, "float", "r", "NA"),
+                new ModbusRegister("P2 RMS AVG", 570, "float", "r", "NA"),
+                new ModbusRegister("P2 RMS MAX", 572, "float", "r", "NA"),
+                new ModbusRegister("P2 RMS min", 574, "float", "r", "NA"),
+                new ModbusRegister("P3 RMS AVG", 576, "float", "r", "NA"),
+                new ModbusRegister("P3 RMS MAX", 578, "float", "r", "NA"),
+                new ModbusRegister("P3 RMS min", 580, "float", "r", "NA"),
+                new ModbusRegister("P SUM RMS AVG", 582, "float", "r", "NA"),
+                new ModbusRegister("P SUM RMS MAX", 584, "float", "r", "NA"),
+                new ModbusRegister("P SUM RMS min", 586, "float", "r", "NA"),
+                new ModbusRegister("Q1 RMS AVG", 588, "float", "r", "NA"),
+                new ModbusRegister("Q1 RMS MAX", 590, "float", "r", "NA"),
+                new ModbusRegister("Q1 RMS min", 592, "float", "r", "NA"),
+                new ModbusRegister("Q2 RMS AVG", 594, "float", "r", "NA"),
+                new ModbusRegister("Q2 RMS MAX", 596, "float", "r", "NA"),
+                new ModbusRegister("Q2 RMS min", 598, "float", "r", "NA"),
+                new ModbusRegister("Q3 RMS AVG", 600, "float", "r", "NA"),
+                new ModbusRegister("Q3 RMS MAX", 602, "float", "r", "NA"),
+                new ModbusRegister("Q3 RMS min", 604, "float", "r", "NA"),
+                new ModbusRegister("Q SUM RMS AVG", 606, "float", "r", "NA"),
+                new ModbusRegister("Q SUM RMS MAX", 608, "float", "r", "NA"),
+                new ModbusRegister("Q SUM RMS min", 610, "float", "r", "NA"),
+                new ModbusRegister("S1 RMS AVG", 612, "float", "r", "NA"),
+                new ModbusRegister("S1 RMS MAX", 614, "float", "r", "NA"),
+                new ModbusRegister("S1 RMS min", 616, "float", "r", "NA"),
+                new ModbusRegister("S2 RMS AVG", 618, "float", "r", "NA"),
+                new ModbusRegister("S2 RMS MAX", 620, "float", "r", "NA"),
+                new ModbusRegister("S2 RMS min", 622, "float", "r", "NA"),
+                new ModbusRegister("S3 RMS AVG", 624, "float", "r", "NA"),
+                new ModbusRegister("S3 RMS MAX", 626, "float", "r", "NA"),
+                new ModbusRegister("S3 RMS min", 628, "float", "r", "NA"),
+                new ModbusRegister("S SUM RMS AVG", 630, "float", "r", "NA"),
+                new ModbusRegister("S SUM RMS MAX", 632, "float", "r", "NA"),
+                new ModbusRegister("S SUM RMS min", 634, "float", "r", "NA"),
+                new ModbusRegister("PF1 RMS AVG", 636, "float", "r", "NA"),
+                new ModbusRegister("PF1 RMS MAX", 638, "float", "r", "NA"),
+                new ModbusRegister("PF1 RMS min", 640, "float", "r", "NA"),
+                new ModbusRegister("PF2 RMS AVG", 642, "float", "r", "NA"),
+                new ModbusRegister("PF2 RMS MAX", 644, "float", "r", "NA"),
+                new ModbusRegister("PF2 RMS min", 646, "float", "r", "NA"),
+                new ModbusRegister("PF3 RMS AVG", 648, "float", "r", "NA"),
+                new ModbusRegister("PF3 RMS MAX", 650, "float", "r", "NA"),
+                new ModbusRegister("PF3 RMS min", 652, "float", "r", "NA"),
+                new ModbusRegister("PF SUM RMS AVG", 654, "float", "r", "NA"),
+                new ModbusRegister("PF SUM RMS MAX", 656, "float", "r", "NA"),
+                new ModbusRegister("PF SUM RMS min", 658, "float", "r", "NA"),
+                new ModbusRegister("P1 Time over threshold", 660, "float", "r", "NA"),
+                new ModbusRegister("P2 Time over threshold", 662, "float", "r", "NA"),
+                new ModbusRegister("P3 Time over threshold", 664, "float", "r", "NA"),
+                new ModbusRegister("P SUM Time over threshold", 666, "float", "r", "NA"),
+                new ModbusRegister("P1 MaxDemand", 668, "float", "r", "NA"),
+                new ModbusRegister("P2 MaxDemand", 670, "float", "r", "NA"),
+                new ModbusRegister("P3 MaxDemand", 672, "float", "r", "NA"),
+                new ModbusRegister("P SUM MaxDemand", 674, "float", "r", "NA"),
+                new ModbusRegister("Time of P1 MaxDemand", 676, "float", "r", "NA"),
+                new ModbusRegister("Time of P2 MaxDemand", 678, "float", "r", "NA"),
+                new ModbusRegister("Time of P3 MaxDemand", 680, "float", "r", "NA"),
+                new ModbusRegister("Time of P SUM MaxDemand", 682, "float", "r", "NA"),
+                new ModbusRegister("K factor I1", 684, "float", "r", "NA"),
+                new ModbusRegister("K factor I2", 686, "float", "r", "NA"),
+                new ModbusRegister("K factor I3", 688, "float", "r", "NA"),
+                new ModbusRegister("THD V L1", 696, "float", "r", "NA"),
+                new ModbusRegister("THD V L2", 698, "float", "r", "NA"),
+                new ModbusRegister("THD V L3", 700, "float", "r", "NA"),
+                new ModbusRegister("THD V L12", 702, "float", "r", "NA"),
+                new ModbusRegister("THD V L23", 704, "float", "r", "NA"),
+                new ModbusRegister("THD V L31", 706, "float", "r", "NA"),
+                new ModbusRegister("THD I L1", 708, "float", "r", "NA"),
+                new ModbusRegister("THD I L2", 710, "float", "r", "NA"),
+                new ModbusRegister("THD I L3", 712, "float", "r", "NA"),
+                new ModbusRegister("THD I N", 714, "float", "r", "NA"),
+                new ModbusRegister("TDD I L1", 716, "float", "r", "NA"),
+                new ModbusRegister("TDD I L2", 718, "float", "r", "NA"),
+                new ModbusRegister("TDD I L3", 720, "float", "r", "NA"),
+                // The single-phase table's own entry; the three-phase table leaves 40485 out.
+                new ModbusRegister("Internal temperature", 484, "float", "r", "NA"),
+            };
+
+            // Each log keeps its last 10 events in RAM and events 0 to 99 in EEPROM.
+            string[] logs = { "SAG", "SWELL", "INTERRUPTION" };
+            for (int log = 0; log < logs.Length; log++)
+            {
+                for (int number = 0; number < 10; number++)
+                    addEvent(registers, logs[log] + " RAM " + number, 800 + log * 60 + number * 6);
+                for (int number = 0; number < 100; number++)
+                    addEvent(registers, logs[log] + " EEPROM " + number, 1000 + log * 600 + number * 6);
+            }
+
+            // Orders 0 (DC) to 63 of each channel.
+            for (int channel = 0; channel < harmonicChannels.Length; channel++)
+            {
+                for (int order = 0; order < 64; order++)
+                {
+                    registers.Add(new ModbusRegister(harmonicChannels[channel] + " harmonic " + order, 3000 + channel * 128 + order * 2, "float", "r", "NA"));
+                    registers.Add(new ModbusRegister(harmonicChannels[channel] + " interharmonic " + order, 4300 + channel * 128 + order * 2, "float", "r", "NA"));
+                }
+            }
+
+            modbusProduct = new ModbusProduct("QE-POWER", registers, mainForm, tempProd);
+        }
+
+        /// <summary>
+        /// One logged event from address on: its value in V, its date and its duration in ms.
+        /// </summary>
+        private static void addEvent(List<ModbusRegister> registers, string name, int address)
+        {
+            registers.Add(new ModbusRegister(name + " value", address, "float", "r", "NA"));
+            registers.Add(new ModbusRegister(name + " date", address + 2, "u_long", "r", "NA"));
+            registers.Add(new ModbusRegister(name + " duration", address + 4, "u_long", "r", "NA"));
+        }
+
 
         /// <summary>
         /// Saves the current register values as an indented JSON object of name/value strings.

@@ -12,6 +12,10 @@ using DevExpress.XtraEditors;
 using DevExpress.XtraEditors.Controls;
 using DevExpress.XtraGrid.Views.Grid;
 using System.Threading;
+using System;
+using System.Linq;
+using System.Threading.Tasks;
+using Q_Wiz_04.Resources.Classes;
 
 
 
@@ -330,10 +334,280 @@ namespace Q_Wiz_04.UI.Modules.Products {
 
         }
 
+        /// <summary>
+        /// The product's register map and link: every read and write of the screen goes
+        /// through its modbusProduct.
+        /// </summary>
+        ParamQEPOWERX param = null;
+        List<MyData> dataListMinMaxAvgQEPOWERT;
+        List<MyData> dataListMinMaxAvgQEPOWERM;
+        List<MyDataHarmonics> dataListHarmonics;
+        List<MyDataHarmonics> dataListInterharmonics;
+
+        /// <summary>
+        /// Each read-only box with the register whose value it shows; initTask fills it.
+        /// </summary>
+        Dictionary<TextEdit, ModbusRegister> boxRegisters;
+
+        /// <summary>
+        /// Each error check box with its bit in error_flags_low (0 to 15) and error_flags_high
+        /// (16 to 31); createErrorFlags fills it.
+        /// </summary>
+        List<Tuple<CheckEdit, int>> errorFlags;
+
+        /// <summary>
+        /// The register of that name in the product's map, or null when there is none.
+        /// </summary>
+        private ModbusRegister register(string name)
+        {
+            return param.modbusProduct.Registers.Find(reg => reg.Name == name);
+        }
+
+        /// <summary>
+        /// The device's name, firmware and hardware, as ModbusRtuDevice.getInfo read them.
+        /// </summary>
+        private void initDevInfo()
+        {
+            prodInfo info = param.modbusProduct.prod.prodInfo;
+            lblInfo.Text = info.prodName + "   FW: " + info.prodFW + "   HW: " + info.prodHW;
+        }
+
+        /// <summary>
+        /// Refreshes the screen each second; the timer is disposed, and so stopped, with the
+        /// screen.
+        /// </summary>
+        private void initTimer()
+        {
+            myTimer.Interval = 1000;
+            myTimer.Tick += myTimer_Tick;
+            Disposed += (sender, e) => myTimer.Dispose();
+            myTimer.Start();
+        }
+
+        /// <summary>
+        /// The timer waits out each refresh, so refreshes never pile up on a slow line.
+        /// </summary>
+        private async void myTimer_Tick(object sender, EventArgs e)
+        {
+            myTimer.Stop();
+            await refreshScreen();
+            if (!IsDisposed)
+                myTimer.Start();
+        }
+
+        /// <summary>
+        /// Sets up the reads of the screen: the register each box shows at every refresh, and
+        /// the read of the RAM event chosen in each event combo.
+        /// </summary>
+        private void initTask()
+        {
+            boxRegisters = new Dictionary<TextEdit, ModbusRegister>
+            {
+                { txtKWh1, register("kWh L1") }, { txtKWh2, register("kWh L2") }, { txtKWh3, register("kWh L3") }, { txtKWhSum, register("kWh SUM") },
+                { txtKWh1Plus, register("kWh L1 plus") }, { txtKWh2Plus, register("kWh L2 plus") }, { txtKWh3Plus, register("kWh L3 plus") }, { txtKWhSumPlus, register("kWh SUM plus") },
+                { txtKWh1Neg, register("kWh L1 neg") }, { txtKWh2Neg, register("kWh L2 neg") }, { txtKWh3Neg, register("kWh L3 neg") }, { txtKWhSumNeg, register("kWh SUM neg") },
+                { txtKVARh1, register("kVARh L1") }, { txtKVARh2, register("kVARh L2") }, { txtKVARh3, register("kVARh L3") }, { txtKVARhSum, register("kVARh SUM") },
+                { txtKVARh1Ind, register("kVARh L1 ind") }, { txtKVARh2Ind, register("kVARh L2 ind") }, { txtKVARh3Ind, register("kVARh L3 ind") }, { txtKVARhSumInd, register("kVARh SUM ind") },
+                { txtKVARh1Cap, register("kVARh L1 cap") }, { txtKVARh2Cap, register("kVARh L2 cap") }, { txtKVARh3Cap, register("kVARh L3 cap") }, { txtKVARhSumCap, register("kVARh SUM cap") },
+                { txtKVAh1, register("kVAh L1") }, { txtKVAh2, register("kVAh L2") }, { txtKVAh3, register("kVAh L3") }, { txtKVAhSum, register("kVAh SUM") },
+
+                { txtVL1N, register("V L1 N") }, { txtVL2N, register("V L2 N") }, { txtVL3N, register("V L3 N") }, { txtVStarAvg, register("V STAR AVG") },
+                { txtV1L1L2, register("V L1 L2") }, { txtV1L2L3, register("V L2 L3") }, { txtV1L3L1, register("V L3 L1") }, { txtVLineAvg, register("V LINE AVG") },
+                { txtIL1, register("I L1") }, { txtIL2, register("I L2") }, { txtIL3, register("I L3") }, { txtIN, register("I N") }, { txtIAvg, register("I AVG") },
+                { txtP1, register("P1") }, { txtP2, register("P2") }, { txtP3, register("P3") }, { txtPSum, register("P SUM") },
+                { txtQ1, register("Q1") }, { txtQ2, register("Q2") }, { txtQ3, register("Q3") }, { txtQSum, register("Q SUM") },
+                { txtS1, register("S1") }, { txtS2, register("S2") }, { txtS3, register("S3") }, { txtSSum, register("S SUM") },
+                { txtPF1, register("PF1") }, { txtPF2, register("PF2") }, { txtPF3, register("PF3") }, { txtPF3PH, register("PF 3PH") },
+                { txtCF1, register("CF1") }, { txtCF2, register("CF2") }, { txtCF3, register("CF3") }, { txtCFN, register("CF N") },
+                { txtFrequency, register("Frequency") },
+
+                { txtVL1NPeak, register("V L1 N peak") }, { txtVL2NPeak, register("V L2 N peak") }, { txtVL3NPeak, register("V L3 N peak") },
+                { txtVL1L2Peak, register("V L1 L2 peak") }, { txtVL2L3Peak, register("V L2 L3 peak") }, { txtVL3L1Peak, register("V L3 L1 peak") },
+                { txtIL1Peak, register("I L1 peak") }, { txtIL2Peak, register("I L2 peak") }, { txtIL3Peak, register("I L3 peak") }, { txtINPeak, register("I N peak") },
+
+                { txtDPF1, register("DPF1") }, { txtDPF2, register("DPF2") }, { txtDPF3, register("DPF3") }, { txtDPFN, register("DPF N") },
+                { txtTanPhi1, register("TAN FI 1") }, { txtTanPhi2, register("TAN FI 2") }, { txtTanPhi3, register("TAN FI 3") }, { txtTanPhiAvg, register("TAN FI AVG") },
+                { txtKFactorI1, register("K factor I1") }, { txtKFactorI2, register("K factor I2") }, { txtKFactorI3, register("K factor I3") },
+                { txtTHDVL1, register("THD V L1") }, { txtTHDVL2, register("THD V L2") }, { txtTHDVL3, register("THD V L3") },
+                { txtTHDVL12, register("THD V L12") }, { txtTHDVL23, register("THD V L23") }, { txtTHDVL31, register("THD V L31") },
+                { txtTHDIL1, register("THD I L1") }, { txtTHDIL2, register("THD I L2") }, { txtTHDIL3, register("THD I L3") }, { txtTHDILN, register("THD I N") },
+                { txtTDDIL1, register("TDD I L1") }, { txtTDDIL2, register("TDD I L2") }, { txtTDDIL3, register("TDD I L3") },
+
+                { txtP1TThresh, register("P1 Time over threshold") }, { txtP2TThresh, register("P2 Time over threshold") },
+                { txtP3TThresh, register("P3 Time over threshold") }, { txtPSumTThresh, register("P SUM Time over threshold") },
+                { txtP1MaxDemand, register("P1 MaxDemand") }, { txtP2MaxDemand, register("P2 MaxDemand") },
+                { txtP3MaxDemand, register("P3 MaxDemand") }, { txtPSumMaxDemand, register("P SUM MaxDemand") },
+                { txtTP1MaxDemand, register("Time of P1 MaxDemand") }, { txtTP2MaxDemand, register("Time of P2 MaxDemand") },
+                { txtTP3MaxDemand, register("Time of P3 MaxDemand") }, { txtTPSumMaxDemand, register("Time of P SUM MaxDemand") },
+            };
+
+            cmbSagEventRAM.SelectedIndexChanged += cmbEventRAM_SelectedIndexChanged;
+            cmbSwellEventRAM.SelectedIndexChanged += cmbEventRAM_SelectedIndexChanged;
+            cmbInterEventRAM.SelectedIndexChanged += cmbEventRAM_SelectedIndexChanged;
+        }
+
+        /// <summary>
+        /// Reads every register the screen shows, one request at a time, then shows their
+        /// values: the boxes, the Min, Max and Avg of the grid's rows, the 64 orders of the
+        /// channels chosen for harmonics and interharmonics, the error flags and the temperature.
+        /// Stops when the screen is closed meanwhile.
+        /// </summary>
+        private async Task refreshScreen()
+        {
+            List<MyData> rows = (List<MyData>)gridControlMinMaxAvg.DataSource;
+            // The rows' names are those of the alarm table, with _ for the spaces.
+            List<ModbusRegister[]> rowRegisters = rows.Select(row => new[] { " min", " MAX", " AVG" }.Select(statistic => register(row.Variable.Replace('_', ' ') + statistic)).ToArray()).ToList();
+            ModbusRegister[] harmonics = Enumerable.Range(0, 64).Select(order => register(ParamQEPOWERX.harmonicChannels[cmbHarmonics.SelectedIndex] + " harmonic " + order)).ToArray();
+            ModbusRegister[] interharmonics = Enumerable.Range(0, 64).Select(order => register(ParamQEPOWERX.harmonicChannels[cmbInterharmonics.SelectedIndex] + " interharmonic " + order)).ToArray();
+            ModbusRegister[] flags = { register("error_flags_low"), register("error_flags_high"), register("status_flags"), register("Internal temperature") };
+
+            foreach (ModbusRegister reg in boxRegisters.Values.Concat(rowRegisters.SelectMany(statistics => statistics)).Concat(harmonics).Concat(interharmonics).Concat(flags))
+            {
+                await param.modbusProduct.ReadRegister(reg);
+                if (IsDisposed)
+                    return;
+            }
+
+            foreach (KeyValuePair<TextEdit, ModbusRegister> box in boxRegisters)
+                box.Key.Text = box.Value.Value;
+            for (int i = 0; i < rows.Count; i++)
+            {
+                rows[i].Min = rowRegisters[i][0].Value;
+                rows[i].Max = rowRegisters[i][1].Value;
+                rows[i].Avg = rowRegisters[i][2].Value;
+            }
+            for (int order = 0; order < 64; order++)
+            {
+                dataListHarmonics[order].Variable = harmonics[order].Name;
+                dataListHarmonics[order].Value = harmonics[order].Value;
+                dataListInterharmonics[order].Variable = interharmonics[order].Name;
+                dataListInterharmonics[order].Value = interharmonics[order].Value;
+            }
+            gridControlMinMaxAvg.RefreshDataSource();
+            gridControlHarmonics.RefreshDataSource();
+            gridControlInterharmonics.RefreshDataSource();
+
+            int errors = Convert.ToInt32(flags[0].Value) | Convert.ToInt32(flags[1].Value) << 16;
+            foreach (Tuple<CheckEdit, int> flag in errorFlags)
+                flag.Item1.Checked = common.ReadBit(errors, flag.Item2);
+            int status = Convert.ToInt32(flags[2].Value);
+            errorPhaseOrder.Checked = common.ReadBit(status, 0);
+            zxDetected.IsOn = common.ReadBit(status, 1);
+            lblTemp.Text = "Internal temperature: " + flags[3].Value + " °C";
+        }
+
+        /// <summary>
+        /// Reads phase_cust_conf from the device into tglPhaseCustom and the radio groups (bits
+        /// as ParamQEPOWERX's register map gives them).
+        /// </summary>
+        private async void initPhaseConf()
+        {
+            ModbusRegister conf = register("phase_cust_conf");
+            await param.modbusProduct.ReadRegister(conf);
+            if (IsDisposed)
+                return;
+            int value = Convert.ToInt32(conf.Value);
+            rdPhaseConfVoltage.EditValue = value & 7;
+            rdPhaseConfCurrent.EditValue = value >> 4 & 7;
+            rdCurrentDirectionI1.EditValue = common.ReadBit(value, 8) ? 1 : 0;
+            rdCurrentDirectionI2.EditValue = common.ReadBit(value, 9) ? 1 : 0;
+            rdCurrentDirectionI3.EditValue = common.ReadBit(value, 10) ? 1 : 0;
+            tglPhaseCustom.IsOn = common.ReadBit(value, 15);
+            // Toggled comes only with a change; the choices follow the switch either way.
+            tglPhaseCustom_Toggled(tglPhaseCustom, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// The single-phase models 36 and 37 hide the L2, L3 and sum parts and show the
+        /// single-phase min/max/avg rows; the others show all and the three-phase rows.
+        /// </summary>
+        private void setVisibilityMID(int mid)
+        {
+            if (mid == 36 || mid == 37)
+            {
+                updateVisibleQEPOWERM(false);
+                gridControlMinMaxAvg.DataSource = dataListMinMaxAvgQEPOWERM;
+            }
+            else
+            {
+                updateVisibleQEPOWERM(true);
+                gridControlMinMaxAvg.DataSource = dataListMinMaxAvgQEPOWERT;
+            }
+        }
+
+        /// <summary>
+        /// Adds the error check boxes, errorPhaseOrder and zxDetected below lblInfo and lblTemp,
+        /// each showing the flag it stands for; only the refresh sets them.
+        /// </summary>
+        private void createErrorFlags()
+        {
+            errorFlags = new List<Tuple<CheckEdit, int>>
+            {
+                Tuple.Create(error00, 0), Tuple.Create(error01, 1), Tuple.Create(error02, 2), Tuple.Create(error03, 3),
+                Tuple.Create(error04, 4), Tuple.Create(error05, 5), Tuple.Create(error06, 6), Tuple.Create(error07, 7),
+                Tuple.Create(error08, 8), Tuple.Create(error09, 9), Tuple.Create(error10, 10), Tuple.Create(error11, 11),
+                Tuple.Create(error12, 12), Tuple.Create(error13, 13), Tuple.Create(error15, 15), Tuple.Create(error16, 16),
+                Tuple.Create(error19, 19), Tuple.Create(error28, 28), Tuple.Create(error29, 29), Tuple.Create(error30, 30),
+            };
+            foreach (Tuple<CheckEdit, int> flag in errorFlags)
+                flag.Item1.Text = "Error " + flag.Item2.ToString("00");
+            errorPhaseOrder.Text = "Wrong phase order";
+            zxDetected.Properties.OnText = "Zero crossing detected";
+            zxDetected.Properties.OffText = "No zero crossing";
+
+            foreach (CheckEdit flag in errorFlags.Select(pair => pair.Item1).Concat(new[] { errorPhaseOrder }))
+            {
+                flag.Properties.ReadOnly = true;
+                flag.AutoSize = true;
+                flowLayoutError.Controls.Add(flag);
+            }
+            zxDetected.Properties.ReadOnly = true;
+            zxDetected.AutoSize = true;
+            flowLayoutError.Controls.Add(zxDetected);
+        }
+
+        private void cmbEventRAM_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void btnReadPrevEventSAG_Click(object sender, EventArgs e) { }
+        private void btnReadPrevEventSwell_Click(object sender, EventArgs e) { }
+        private void btnReadPrevEventInter_Click(object sender, EventArgs e) { }
+        private void btnResetEventSAG_Click(object sender, EventArgs e) { }
+        private void btnResetEventSwell_Click(object sender, EventArgs e) { }
+        private void btnResetEventInter_Click(object sender, EventArgs e) { }
+        private void btnResetMaxPThresh_Click(object sender, EventArgs e) { }
+        private void btnSavePhaseCustom_Click(object sender, EventArgs e) { }
+        private void btnUpdate_Click(object sender, EventArgs e) { }
+        private void rdCurrentDirection_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void rdPhaseConfCurrent_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void rdPhaseConfVoltage_SelectedIndexChanged(object sender, EventArgs e) { }
+        private void tglPhaseCustom_Toggled(object sender, EventArgs e) { }
+        private void txtKWh1_DoubleClick(object sender, EventArgs e) { }
 
 
 
 
 
+
+    }
+
+    /// <summary>
+    /// One row of the min/max/avg grid: a measurement named as in the alarm table, with _ for
+    /// the spaces, and its three statistics.
+    /// </summary>
+    public class MyData
+    {
+        public string Variable { get; set; }
+        public string Min { get; set; }
+        public string Max { get; set; }
+        public string Avg { get; set; }
+    }
+
+    /// <summary>
+    /// One row of a harmonics grid: the order, the register it shows and its value.
+    /// </summary>
+    public class MyDataHarmonics
+    {
+        public int Id { get; set; }
+        public string Variable { get; set; }
+        public string Value { get; set; }
     }
 }

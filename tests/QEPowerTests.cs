@@ -1,0 +1,112 @@
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using DevExpress.XtraEditors;
+using DevExpress.XtraTab;
+using EasyModbus;
+using Q_Wiz_04;
+using Q_Wiz_04.Resources.Assets;
+using Q_Wiz_04.Resources.Classes;
+using Q_Wiz_04.UI.Modules.Products;
+using Xunit;
+
+namespace QWiz04.Tests
+{
+    public class QEPowerTests
+    {
+        /// <summary>
+        /// The registers of a QE-POWER model: its model number, firmware and hardware, and the
+        /// given floats (address, value), least significant word first.
+        /// </summary>
+        internal static Dictionary<int, int> registers(int mid, params float[] floats)
+        {
+            Dictionary<int, int> result = new Dictionary<int, int> { { 0, mid }, { 1, 0x0312 }, { 196, 1 }, { 197, 2 }, { 198, 3 } };
+            int[] words = new int[2];
+            for (int i = 0; i < floats.Length; i += 2)
+            {
+                new Common().float_to_modbus_lsw(words, 0, floats[i + 1]);
+                result[(int)floats[i]] = words[0];
+                result[(int)floats[i] + 1] = words[1];
+            }
+            return result;
+        }
+
+        /// <summary>
+        /// Connects the shown view to the device over TCP as MainView.connectDevice does and opens
+        /// the product screen as it does for the model read (its TCP path takes no port above
+        /// 32767, which the test device's free port is).
+        /// </summary>
+        internal static ucRealQEPOWERX open(MainView view, Device device)
+        {
+            view.device = new ModbusRtuDevice { modbusClient = new ModbusClient { IPAddress = "127.0.0.1", Port = device.Port } };
+            view.device.modbusClient.Connect();
+            view.device.getInfo();
+            typeof(MainView).GetMethod("openProductScreen", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { view.device.prodInfo.MID });
+            return view.Controls.Find("ucRealQEPOWERX", true).OfType<ucRealQEPOWERX>().Single();
+        }
+
+        [Fact]
+        public void AlarmLookUpsUseTheModelsTable()
+        {
+            ParamQEPOWERX param = new ParamQEPOWERX(null, null);
+            Assert.Equal(40359, param.getNRegAlarm("V L1 N", 28));
+            Assert.Equal(40359, param.getNRegAlarm("V", 36));
+            Assert.Equal("V L1 N", param.getNameAlarm(40359, 23));
+            Assert.Equal("V", param.getNameAlarm(40359, 37));
+            Assert.Equal(40485, param.getNRegAlarm("Internal temperature", 37));
+            Assert.Equal("", param.getNameAlarm(40485, 28));
+            Assert.Equal(0, param.getNRegAlarm("V", 28));
+            Assert.Equal(0, param.getNRegAlarm("v l1 n", 61));
+            Assert.Equal("", param.getNameAlarm(0, 36));
+        }
+
+        [Fact]
+        public void RegisterMapHoldsTheAlarmTablesMeasurementsWithoutOverlaps()
+        {
+            ParamQEPOWERX param = new ParamQEPOWERX(null, null);
+            List<ModbusRegister> map = param.modbusProduct.Registers;
+            foreach (var alarm in param.myListQEPOWERT.Concat(param.myListQEPOWERM))
+            {
+                ModbusRegister measurement = map.Single(reg => reg.Address == alarm.Item1 - 40001);
+                Assert.Equal("float", measurement.DataType);
+            }
+            Assert.Equal(34, map.Count(reg => reg.RW == "c"));
+
+            // Each register's words, the device info's (0, 1, 196 to 198) among them, are its own.
+            var words = map.SelectMany(reg => Enumerable.Range(reg.Address, reg.DataType == "float" || reg.DataType == "u_long" ? 2 : 1)).Concat(new[] { 0, 1, 196, 197, 198 }).ToList();
+            Assert.Equal(words.Count, words.Distinct().Count());
+        }
+
+        [Fact]
+        public void ScreenShowsTheDevicesValuesAndTheModelsPhases()
+        {
+            // V L1 N, V L2 N, kWh L1, and orders 3 and 5 of the harmonics of I L1 (the seventh channel).
+            float[] values = { 358, 230.5f, 360, 231.5f, 200, 1234.5f, 3000 + 6 * 128 + 3 * 2, 3.5f, 3000 + 6 * 128 + 5 * 2, 5.5f };
+            foreach (int mid in new[] { 28, 36 })
+            {
+                using (Device device = new Device(registers(mid, values)))
+                using (MainView view = new MainView())
+                {
+                    view.Show();
+                    ucRealQEPOWERX screen = open(view, device);
+                    Repo.Find<ComboBoxEdit>(screen, "cmbHarmonics").SelectedIndex = 6;
+                    TextEdit vL1N = Repo.Find<TextEdit>(screen, "txtVL1N");
+                    // A refresh makes some 330 reads, each resumed by WaitFor's 20 ms message pumping.
+                    Assert.True(Repo.WaitFor(() => vL1N.Text == "230.5", 30000));
+                    Assert.Equal("1234.5", Repo.Find<TextEdit>(screen, "txtKWh1").Text);
+                    var harmonics = (List<MyDataHarmonics>)Repo.Find<DevExpress.XtraGrid.GridControl>(screen, "gridControlHarmonics").DataSource;
+                    Assert.Equal(new[] { "0", "0", "0", "3.5", "0", "5.5" }, harmonics.Take(6).Select(row => row.Value));
+                    Assert.Equal("I L1 harmonic 5", harmonics[5].Variable);
+
+                    Repo.Find<XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Repo.Find<XtraTabPage>(screen, "xtraTabRMSValues");
+                    Assert.Equal(mid == 28, Repo.Find<TextEdit>(screen, "txtVL2N").Visible);
+                    Assert.Equal(mid == 28, Repo.Find<TextEdit>(screen, "txtVL3N").Visible);
+                    Assert.True(Repo.Find<TextEdit>(screen, "txtVL1N").Visible);
+                    Assert.Equal(mid == 28 ? 29 : 6, Repo.Find<DevExpress.XtraGrid.GridControl>(screen, "gridControlMinMaxAvg").Rows.Count);
+                    view.device.modbusClient.Disconnect();
+                }
+            }
+        }
+    }
+}
