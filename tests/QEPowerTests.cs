@@ -46,6 +46,14 @@ namespace QWiz04.Tests
             return view.Controls.Find("ucRealQEPOWERX", true).OfType<ucRealQEPOWERX>().Single();
         }
 
+        /// <summary>
+        /// Brings the tab page to the front, as buttons click and boxes show only there.
+        /// </summary>
+        internal static void showTab(ucRealQEPOWERX screen, string page)
+        {
+            Repo.Find<XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Repo.Find<XtraTabPage>(screen, page);
+        }
+
         [Fact]
         public void AlarmLookUpsUseTheModelsTable()
         {
@@ -99,13 +107,115 @@ namespace QWiz04.Tests
                     Assert.Equal(new[] { "0", "0", "0", "3.5", "0", "5.5" }, harmonics.Take(6).Select(row => row.Value));
                     Assert.Equal("I L1 harmonic 5", harmonics[5].Variable);
 
-                    Repo.Find<XtraTabControl>(screen, "xtraTabControl1").SelectedTabPage = Repo.Find<XtraTabPage>(screen, "xtraTabRMSValues");
+                    showTab(screen, "xtraTabRMSValues");
                     Assert.Equal(mid == 28, Repo.Find<TextEdit>(screen, "txtVL2N").Visible);
                     Assert.Equal(mid == 28, Repo.Find<TextEdit>(screen, "txtVL3N").Visible);
                     Assert.True(Repo.Find<TextEdit>(screen, "txtVL1N").Visible);
                     Assert.Equal(mid == 28 ? 29 : 6, Repo.Find<DevExpress.XtraGrid.GridControl>(screen, "gridControlMinMaxAvg").Rows.Count);
                     view.device.modbusClient.Disconnect();
                 }
+            }
+        }
+
+        [Fact]
+        public void EventsReadFromRamByComboAndFromEepromByNumber()
+        {
+            // SAG RAM event 3 from 818 and SAG EEPROM event 5 from 1030: value, date, duration.
+            Dictionary<int, int> regs = registers(28, 818, 195.5f, 1030, 180.5f);
+            foreach (var word in new Dictionary<int, int> { { 820, 7 }, { 821, 1 }, { 822, 120 }, { 823, 0 }, { 1032, 9 }, { 1033, 0 }, { 1034, 40 }, { 1035, 0 } })
+                regs[word.Key] = word.Value;
+            using (Device device = new Device(regs))
+            using (MainView view = new MainView())
+            {
+                view.Show();
+                ucRealQEPOWERX screen = open(view, device);
+                screen.myTimer.Stop();
+                showTab(screen, "xtraTabSagEvent");
+                Repo.Find<ComboBoxEdit>(screen, "cmbSagEventRAM").SelectedIndex = 3;
+                Assert.True(Repo.WaitFor(() => Repo.Find<TextEdit>(screen, "txtDurationSagRAM").Text == "120"));
+                Assert.Equal("195.5", Repo.Find<TextEdit>(screen, "txtValueSagRAM").Text);
+                Assert.Equal("65543", Repo.Find<TextEdit>(screen, "txtDateSagRAM").Text);
+                Assert.Equal("3", Repo.Find<TextEdit>(screen, "txtQuerySagRAM").Text);
+
+                Repo.Find<TextEdit>(screen, "txtQuerySagEEPROM").Text = "5";
+                Repo.Find<Button>(screen, "btnReadPrevEventSAG").PerformClick();
+                Assert.True(Repo.WaitFor(() => Repo.Find<TextEdit>(screen, "txtDurationSagEEPROM").Text == "40"));
+                Assert.Equal("180.5", Repo.Find<TextEdit>(screen, "txtValueSagEEPROM").Text);
+                Assert.Equal("9", Repo.Find<TextEdit>(screen, "txtDateSagEEPROM").Text);
+
+                using (DialogAnswer answer = new DialogAnswer())
+                {
+                    Repo.Find<TextEdit>(screen, "txtQuerySagEEPROM").Text = "100";
+                    Repo.Find<Button>(screen, "btnReadPrevEventSAG").PerformClick();
+                    Assert.Contains("The SAG EEPROM log holds no event 100", answer.Texts);
+                }
+                view.device.modbusClient.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void PhaseConfigurationSavesTheChosenBitsAndUpdateReadsThemBack()
+        {
+            using (Device device = new Device(new Dictionary<int, int>(registers(28)) { { 122, 0 } }))
+            using (MainView view = new MainView())
+            {
+                view.Show();
+                ucRealQEPOWERX screen = open(view, device);
+                screen.myTimer.Stop();
+                showTab(screen, "xtraTabRMSValues");
+                RadioGroup voltage = Repo.Find<RadioGroup>(screen, "rdPhaseConfVoltage");
+                RadioGroup i3 = Repo.Find<RadioGroup>(screen, "rdCurrentDirectionI3");
+                // phase_cust_conf 0 read: the switch off, so no choice.
+                Assert.True(Repo.WaitFor(() => !voltage.Enabled));
+
+                Repo.Find<ToggleSwitch>(screen, "tglPhaseCustom").IsOn = true;
+                Assert.True(voltage.Enabled);
+                voltage.SelectedIndex = 4;
+                Repo.Find<RadioGroup>(screen, "rdPhaseConfCurrent").SelectedIndex = 2;
+                i3.SelectedIndex = 1;
+                Repo.Find<Button>(screen, "btnSavePhaseCustom").PerformClick();
+                // Bit 15 on, voltage code 5 in bits 0-2, current code 2 in bits 4-6, I3 inverse in bit 10.
+                Assert.True(device.Saw("write 122 = " + (0x8000 | 5 | 2 << 4 | 1 << 10)));
+
+                i3.SelectedIndex = 0;
+                Repo.Find<Button>(screen, "btnUpdate").PerformClick();
+                Assert.True(Repo.WaitFor(() => i3.SelectedIndex == 1));
+                Assert.Equal(4, voltage.SelectedIndex);
+                view.device.modbusClient.Disconnect();
+            }
+        }
+
+        [Fact]
+        public void ResetsWriteOnlyOnYes()
+        {
+            Dictionary<int, int> regs = registers(28);
+            for (int command = 270; command <= 273; command++)
+                regs[command] = 0;
+            using (Device device = new Device(regs))
+            using (MainView view = new MainView())
+            {
+                view.Show();
+                ucRealQEPOWERX screen = open(view, device);
+                screen.myTimer.Stop();
+                using (DialogAnswer answer = new DialogAnswer("No"))
+                {
+                    showTab(screen, "xtraTabSagEvent");
+                    Repo.Find<Button>(screen, "btnResetEventSAG").PerformClick();
+                    Assert.Contains("Reset the SAG events?", answer.Texts);
+                }
+                Assert.False(device.Saw("write 270", 500));
+                using (new DialogAnswer("Yes"))
+                {
+                    string[,] buttons = { { "xtraTabSagEvent", "btnResetEventSAG" }, { "xtraTabSwellEvent", "btnResetEventSwell" }, { "xtraTabInterruptionEvent", "btnResetEventInter" }, { "xtraTabPOThresh", "btnResetMaxPThresh" } };
+                    for (int i = 0; i < buttons.GetLength(0); i++)
+                    {
+                        showTab(screen, buttons[i, 0]);
+                        Repo.Find<Button>(screen, buttons[i, 1]).PerformClick();
+                    }
+                }
+                for (int command = 270; command <= 273; command++)
+                    Assert.True(device.Saw("write " + command + " = 1"));
+                view.device.modbusClient.Disconnect();
             }
         }
     }

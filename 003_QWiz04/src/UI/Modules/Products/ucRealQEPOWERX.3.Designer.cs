@@ -114,7 +114,7 @@ namespace Q_Wiz_04.UI.Modules.Products
             // 
             this.txtQuerySagEEPROM.Location = new System.Drawing.Point(235, 341);
             this.txtQuerySagEEPROM.Name = "txtQuerySagEEPROM";
-            this.txtQuerySagEEPROM.Properties.ReadOnly = true;
+            this.txtQuerySagEEPROM.Properties.ReadOnly = false;
             this.txtQuerySagEEPROM.Size = new System.Drawing.Size(151, 28);
             this.txtQuerySagEEPROM.TabIndex = 108;
             // 
@@ -360,7 +360,7 @@ namespace Q_Wiz_04.UI.Modules.Products
             // 
             this.txtQuerySwellEEPROM.Location = new System.Drawing.Point(235, 341);
             this.txtQuerySwellEEPROM.Name = "txtQuerySwellEEPROM";
-            this.txtQuerySwellEEPROM.Properties.ReadOnly = true;
+            this.txtQuerySwellEEPROM.Properties.ReadOnly = false;
             this.txtQuerySwellEEPROM.Size = new System.Drawing.Size(151, 28);
             this.txtQuerySwellEEPROM.TabIndex = 172;
             // 
@@ -606,7 +606,7 @@ namespace Q_Wiz_04.UI.Modules.Products
             // 
             this.txtQueryInterEEPROM.Location = new System.Drawing.Point(235, 341);
             this.txtQueryInterEEPROM.Name = "txtQueryInterEEPROM";
-            this.txtQueryInterEEPROM.Properties.ReadOnly = true;
+            this.txtQueryInterEEPROM.Properties.ReadOnly = false;
             this.txtQueryInterEEPROM.Size = new System.Drawing.Size(151, 28);
             this.txtQueryInterEEPROM.TabIndex = 197;
             // 

@@ -566,21 +566,186 @@ namespace Q_Wiz_04.UI.Modules.Products {
             flowLayoutError.Controls.Add(zxDetected);
         }
 
-        private void cmbEventRAM_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void btnReadPrevEventSAG_Click(object sender, EventArgs e) { }
-        private void btnReadPrevEventSwell_Click(object sender, EventArgs e) { }
-        private void btnReadPrevEventInter_Click(object sender, EventArgs e) { }
-        private void btnResetEventSAG_Click(object sender, EventArgs e) { }
-        private void btnResetEventSwell_Click(object sender, EventArgs e) { }
-        private void btnResetEventInter_Click(object sender, EventArgs e) { }
-        private void btnResetMaxPThresh_Click(object sender, EventArgs e) { }
-        private void btnSavePhaseCustom_Click(object sender, EventArgs e) { }
-        private void btnUpdate_Click(object sender, EventArgs e) { }
-        private void rdCurrentDirection_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void rdPhaseConfCurrent_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void rdPhaseConfVoltage_SelectedIndexChanged(object sender, EventArgs e) { }
-        private void tglPhaseCustom_Toggled(object sender, EventArgs e) { }
-        private void txtKWh1_DoubleClick(object sender, EventArgs e) { }
+        /// <summary>
+        /// Reads the RAM event chosen in the combo into the boxes beside it.
+        /// </summary>
+        private void cmbEventRAM_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            if (sender == cmbSagEventRAM)
+                readEvent("SAG RAM", cmbSagEventRAM.SelectedIndex.ToString(), txtQuerySagRAM, txtValueSagRAM, txtDateSagRAM, txtDurationSagRAM);
+            else if (sender == cmbSwellEventRAM)
+                readEvent("SWELL RAM", cmbSwellEventRAM.SelectedIndex.ToString(), txtQuerySwellRAM, txtValueSwellRAM, txtDateSwellRAM, txtDurationSwellRAM);
+            else
+                readEvent("INTERRUPTION RAM", cmbInterEventRAM.SelectedIndex.ToString(), txtQueryInterRAM, txtValueInterRAM, txtDateInterRAM, txtDurationInterRAM);
+        }
+
+        /// <summary>
+        /// Reads the EEPROM event whose number is in the query box.
+        /// </summary>
+        private void btnReadPrevEventSAG_Click(object sender, EventArgs e)
+        {
+            readEvent("SAG EEPROM", txtQuerySagEEPROM.Text.Trim(), txtQuerySagEEPROM, txtValueSagEEPROM, txtDateSagEEPROM, txtDurationSagEEPROM);
+        }
+
+        private void btnReadPrevEventSwell_Click(object sender, EventArgs e)
+        {
+            readEvent("SWELL EEPROM", txtQuerySwellEEPROM.Text.Trim(), txtQuerySwellEEPROM, txtValueSwellEEPROM, txtDateSwellEEPROM, txtDurationSwellEEPROM);
+        }
+
+        private void btnReadPrevEventInter_Click(object sender, EventArgs e)
+        {
+            readEvent("INTERRUPTION EEPROM", txtQueryInterEEPROM.Text.Trim(), txtQueryInterEEPROM, txtValueInterEEPROM, txtDateInterEEPROM, txtDurationInterEEPROM);
+        }
+
+        /// <summary>
+        /// Reads the value, date and duration of the log's event of that number into their boxes
+        /// and shows the number in the query box; a number the log does not hold is refused.
+        /// </summary>
+        private async void readEvent(string log, string number, TextEdit query, TextEdit value, TextEdit date, TextEdit duration)
+        {
+            ModbusRegister[] fields = { register(log + " " + number + " value"), register(log + " " + number + " date"), register(log + " " + number + " duration") };
+            if (fields[0] == null)
+            {
+                XtraMessageBox.Show("The " + log + " log holds no event " + number, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                return;
+            }
+            TextEdit[] boxes = { value, date, duration };
+            for (int i = 0; i < fields.Length; i++)
+            {
+                await param.modbusProduct.ReadRegister(fields[i]);
+                if (IsDisposed)
+                    return;
+                boxes[i].Text = fields[i].Value;
+            }
+            query.Text = number;
+        }
+
+        private void btnResetEventSAG_Click(object sender, EventArgs e)
+        {
+            resetOnYes("Reset the SAG events?", "reset_sag_events");
+        }
+
+        private void btnResetEventSwell_Click(object sender, EventArgs e)
+        {
+            resetOnYes("Reset the SWELL events?", "reset_swell_events");
+        }
+
+        private void btnResetEventInter_Click(object sender, EventArgs e)
+        {
+            resetOnYes("Reset the interruption events?", "reset_interruption_events");
+        }
+
+        private void btnResetMaxPThresh_Click(object sender, EventArgs e)
+        {
+            resetOnYes("Reset the times over the power thresholds and the max demands?", "reset_max_power_thresholds");
+        }
+
+        /// <summary>
+        /// Asks the question and, on Yes only, writes 1 to the reset command register.
+        /// </summary>
+        private async void resetOnYes(string question, string command)
+        {
+            DialogResult answer;
+            using (System.Drawing.Image picture = Properties.Resources.QE_POWER_T_707)
+                answer = CustomMessageBox.Show(question, picture);
+            if (answer == DialogResult.Yes)
+                await writeRegister(register(command), 1);
+        }
+
+        /// <summary>
+        /// Writes the phase_cust_conf value the panel's choices have set to the device.
+        /// </summary>
+        private async void btnSavePhaseCustom_Click(object sender, EventArgs e)
+        {
+            ModbusRegister conf = register("phase_cust_conf");
+            await writeRegister(conf, conf.Value);
+        }
+
+        /// <summary>
+        /// Shows the device's phase_cust_conf again, dropping choices that were not saved.
+        /// </summary>
+        private void btnUpdate_Click(object sender, EventArgs e)
+        {
+            initPhaseConf();
+        }
+
+        /// <summary>
+        /// Sets the direction bit of the group's current in phase_cust_conf (8 for I1, 9 for I2,
+        /// 10 for I3), 1 when inverse.
+        /// </summary>
+        private void rdCurrentDirection_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            RadioGroup group = (RadioGroup)sender;
+            int bit = group == rdCurrentDirectionI1 ? 8 : group == rdCurrentDirectionI2 ? 9 : 10;
+            ModbusRegister conf = register("phase_cust_conf");
+            conf.Value = param.modbusProduct.WriteBit(Convert.ToInt32(conf.Value), bit, Convert.ToInt32(group.EditValue) == 1).ToString();
+        }
+
+        private void rdPhaseConfCurrent_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            setPhaseOrder(4, rdPhaseConfCurrent.EditValue);
+        }
+
+        private void rdPhaseConfVoltage_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            setPhaseOrder(0, rdPhaseConfVoltage.EditValue);
+        }
+
+        /// <summary>
+        /// Puts the order code chosen (the item's value) in the three bits of phase_cust_conf
+        /// from shift on.
+        /// </summary>
+        private void setPhaseOrder(int shift, object code)
+        {
+            ModbusRegister conf = register("phase_cust_conf");
+            conf.Value = (Convert.ToInt32(conf.Value) & ~(7 << shift) | Convert.ToInt32(code) << shift).ToString();
+        }
+
+        /// <summary>
+        /// Switches the custom phase configuration (bit 15 of phase_cust_conf) on or off; the
+        /// orders and directions can be chosen only while it is on.
+        /// </summary>
+        private void tglPhaseCustom_Toggled(object sender, EventArgs e)
+        {
+            rdPhaseConfVoltage.Enabled = rdPhaseConfCurrent.Enabled = tglPhaseCustom.IsOn;
+            rdCurrentDirectionI1.Enabled = rdCurrentDirectionI2.Enabled = rdCurrentDirectionI3.Enabled = tglPhaseCustom.IsOn;
+            ModbusRegister conf = register("phase_cust_conf");
+            conf.Value = param.modbusProduct.WriteBit(Convert.ToInt32(conf.Value), 15, tglPhaseCustom.IsOn).ToString();
+        }
+
+        /// <summary>
+        /// Asks a new kWh L1 count and writes it to the device; the float register holds every
+        /// whole number up to 2^24 exactly.
+        /// </summary>
+        private async void txtKWh1_DoubleClick(object sender, EventArgs e)
+        {
+            int value = UpdateValue.Show(lblKWh1_Wh10.Text, 0, 16777216, false);
+            await writeRegister(register("kWh L1"), value);
+        }
+
+        /// <summary>
+        /// Writes through ModbusProduct holding its modbusLock, so the write's request and answer
+        /// cannot come between those of a refresh's reads; a failure is shown.
+        /// </summary>
+        private async Task writeRegister(ModbusRegister reg, object value)
+        {
+            string error = null;
+            await param.modbusProduct.modbusLock.WaitAsync();
+            try
+            {
+                param.modbusProduct.WriteRegister(reg, value);
+            }
+            catch (Exception ex)
+            {
+                error = ex.Message;
+            }
+            finally
+            {
+                param.modbusProduct.modbusLock.Release();
+            }
+            if (error != null)
+                XtraMessageBox.Show(error, "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+        }
 
 
 
