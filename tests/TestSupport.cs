@@ -49,26 +49,55 @@ namespace QWiz04.Tests
             }
             return condition();
         }
+
+        /// <summary>
+        /// Waits for the program's task while running the message loop, as its continuations
+        /// come back to the window's thread.
+        /// </summary>
+        public static void Await(System.Threading.Tasks.Task task)
+        {
+            WaitFor(() => task.IsCompleted, 30000);
+            task.GetAwaiter().GetResult();
+        }
     }
 
     /// <summary>
     /// The stand-in device serving the given holding registers on a free TCP port of 127.0.0.1,
-    /// and on a serial line when one is named. Its printed lines are kept.
+    /// and, given a line number n, on the virtual serial line /dev/ttyUSBn that socat makes.
+    /// Its printed lines are kept.
     /// </summary>
     sealed class Device : IDisposable
     {
         private readonly Process process;
+        private readonly Process socat;
         private readonly string file = Path.GetTempFileName();
         private readonly List<string> lines = new List<string>();
-        public readonly int Port;
+        public int Port;
 
-        public Device(IDictionary<int, int> registers, int id = 1, string serialPath = null)
+        public Device(IDictionary<int, int> registers, int id = 1, int serialLine = -1)
         {
+            string serialPath = null;
+            if (serialLine >= 0)
+            {
+                serialPath = "/tmp/qwiz-dev" + serialLine;
+                socat = Process.Start("socat", "pty,link=/dev/ttyUSB" + serialLine + ",raw,echo=0 pty,link=" + serialPath + ",raw,echo=0");
+                Repo.WaitFor(() => File.Exists(serialPath) && File.Exists("/dev/ttyUSB" + serialLine));
+            }
             File.WriteAllLines(file, registers.Select(r => r.Key + " " + r.Value));
-            TcpListener probe = new TcpListener(IPAddress.Loopback, 0);
-            probe.Start();
-            Port = ((IPEndPoint)probe.LocalEndpoint).Port;
-            probe.Stop();
+            // SetRTUSetting takes the port through Convert.ToInt16, so it must stay below 32768.
+            for (Port = new Random().Next(20000, 32000); ; Port++)
+            {
+                try
+                {
+                    TcpListener probe = new TcpListener(IPAddress.Loopback, Port);
+                    probe.Start();
+                    probe.Stop();
+                    break;
+                }
+                catch (SocketException)
+                {
+                }
+            }
             string exe = Path.Combine(Repo.Root, "stubs", "ModbusDevice", "bin", "Release", "net48", "ModbusDevice.exe");
             string args = "\"" + exe + "\" --file \"" + file + "\" --id " + id + " --tcp " + Port + (serialPath == null ? "" : " --serial " + serialPath);
             process = Process.Start(new ProcessStartInfo("mono", args) { UseShellExecute = false, RedirectStandardOutput = true });
@@ -91,6 +120,11 @@ namespace QWiz04.Tests
             if (!process.HasExited)
                 process.Kill();
             process.WaitForExit();
+            if (socat != null)
+            {
+                socat.Kill();
+                socat.WaitForExit();
+            }
             File.Delete(file);
         }
     }
