@@ -1,10 +1,8 @@
 using System.Collections.Generic;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using DevExpress.XtraTab;
-using EasyModbus;
 using Q_Wiz_04;
 using Q_Wiz_04.Resources.Assets;
 using Q_Wiz_04.Resources.Classes;
@@ -33,16 +31,11 @@ namespace QWiz04.Tests
         }
 
         /// <summary>
-        /// Connects the shown view to the device over TCP as MainView.connectDevice does and opens
-        /// the product screen as it does for the model read (its TCP path takes no port above
-        /// 32767, which the test device's free port is).
+        /// Connects the shown view to the device over TCP, which opens the model's screen.
         /// </summary>
         internal static ucRealQEPOWERX open(MainView view, Device device)
         {
-            view.device = new ModbusRtuDevice { modbusClient = new ModbusClient { IPAddress = "127.0.0.1", Port = device.Port } };
-            view.device.modbusClient.Connect();
-            view.device.getInfo();
-            typeof(MainView).GetMethod("openProductScreen", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(view, new object[] { view.device.prodInfo.MID });
+            Assert.True(view.connectDevice(new ModbusRTUSetting { ipAddress = "127.0.0.1", port = device.Port.ToString(), slaveID = 1 }, true));
             return view.Controls.Find("ucRealQEPOWERX", true).OfType<ucRealQEPOWERX>().Single();
         }
 
@@ -112,7 +105,9 @@ namespace QWiz04.Tests
                     Assert.Equal(mid == 28, Repo.Find<TextEdit>(screen, "txtVL3N").Visible);
                     Assert.True(Repo.Find<TextEdit>(screen, "txtVL1N").Visible);
                     Assert.Equal(mid == 28 ? 29 : 6, Repo.Find<DevExpress.XtraGrid.GridControl>(screen, "gridControlMinMaxAvg").Rows.Count);
-                    view.device.modbusClient.Disconnect();
+
+                    view.showHome();
+                    Assert.False(screen.myTimer.Enabled);
                 }
             }
         }
@@ -149,7 +144,7 @@ namespace QWiz04.Tests
                     Repo.Find<Button>(screen, "btnReadPrevEventSAG").PerformClick();
                     Assert.Contains("The SAG EEPROM log holds no event 100", answer.Texts);
                 }
-                view.device.modbusClient.Disconnect();
+                view.showHome();
             }
         }
 
@@ -181,7 +176,7 @@ namespace QWiz04.Tests
                 Repo.Find<Button>(screen, "btnUpdate").PerformClick();
                 Assert.True(Repo.WaitFor(() => i3.SelectedIndex == 1));
                 Assert.Equal(4, voltage.SelectedIndex);
-                view.device.modbusClient.Disconnect();
+                view.showHome();
             }
         }
 
@@ -215,7 +210,7 @@ namespace QWiz04.Tests
                 }
                 for (int command = 270; command <= 273; command++)
                     Assert.True(device.Saw("write " + command + " = 1"));
-                view.device.modbusClient.Disconnect();
+                view.showHome();
             }
         }
     }
