@@ -1,3 +1,4 @@
+using System.Collections.Generic;
 using System.IO;
 using System.IO.Ports;
 using System.Linq;
@@ -40,6 +41,30 @@ namespace QWiz04.Tests
                     Assert.Contains("This product has no offline settings in this program.", answer.Texts);
                 }
                 Assert.True(view.ucProductSelection.Visible);
+            }
+            File.Delete(file);
+        }
+
+        [Fact]
+        public void QEPowerTileShowsItsConfigurationRegistersAndTheirFileLoadsBack()
+        {
+            string file = Path.GetTempFileName();
+            using (MainView view = new MainView())
+            {
+                view.Show();
+                Repo.Find<Button>(view, "btnQEPOWERTSTD").PerformClick();
+                ucOfflineSettings screen = Repo.Find<ucOfflineSettings>(view, "ucOfflineSettings");
+                List<DataGridViewRow> rows = Repo.Find<GridControl>(screen, "gridSettings").Rows.Cast<DataGridViewRow>().ToList();
+                ParamQEPOWERX loaded = new ParamQEPOWERX(null, null);
+                List<ModbusRegister> configuration = loaded.modbusProduct.Registers.Where(r => r.RW == "c").ToList();
+                Assert.Equal(34, rows.Count);
+                Assert.Equal(configuration.Select(r => r.Name + "=" + r.DefValue), rows.Select(r => r.Cells["Name"].Value + "=" + r.Cells["Value"].Value));
+
+                rows.Single(r => (string)r.Cells["Name"].Value == "minute_max_demand").Cells["Value"].Value = "30";
+                screen.saveSettings(file);
+                loaded.ImportAndSetParametersFromConfigFile(file, loaded);
+                Assert.Equal(rows.Select(r => r.Cells["Name"].Value + "=" + r.Cells["Value"].Value), configuration.Select(r => r.Name + "=" + r.Value));
+                Assert.Equal("30", loaded.modbusProduct.GetRegisterValueByName("minute_max_demand"));
             }
             File.Delete(file);
         }

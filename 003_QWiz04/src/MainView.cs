@@ -1,5 +1,7 @@
 using System;
+using System.Collections.Generic;
 using System.Drawing;
+using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
 using Q_Wiz_04.Resources.Classes;
@@ -181,6 +183,16 @@ namespace Q_Wiz_04
                 case 22:
                     ParamQIPOWERXXX485 paramQIPOWER = new ParamQIPOWERXXX485 { MID = mid };
                     showProductScreen(new ucOfflineSettings(SettingRow.ofObject(paramQIPOWER), paramQIPOWER.ExportToConfigFile, path => paramQIPOWER.ImportAndSetParametersFromConfigFile(path, paramQIPOWER)));
+                    break;
+                case 23:
+                case 28:
+                case 32:
+                case 36:
+                case 37:
+                    ParamQEPOWERX paramQEPOWER = new ParamQEPOWERX(this, null);
+                    paramQEPOWER.modbusProduct.SetDefaultValue();
+                    List<SettingRow> registers = paramQEPOWER.modbusProduct.Registers.Where(r => r.RW == "c").Select(r => new SettingRow(r.Name, () => r.Value, value => r.Value = value)).ToList();
+                    showProductScreen(new ucOfflineSettings(registers, paramQEPOWER.ExportToConfigFile, path => paramQEPOWER.ImportAndSetParametersFromConfigFile(path, paramQEPOWER)));
                     break;
                 default:
                     // QE-CURRENT-485 (15), -H (25), QA-12DI-4DO (9), QE-8DI (34) and QA-8DO (27).
