@@ -1,4 +1,3 @@
-using DevExpress.LookAndFeel;
 using System;
 using System.Drawing;
 using System.Linq;

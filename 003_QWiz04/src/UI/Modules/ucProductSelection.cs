@@ -5,7 +5,6 @@ using System.Windows.Forms;
 using DevExpress.Utils.Extensions;
 using Q_Wiz_04.Resources.Classes;
 using System.Drawing.Drawing2D;
-using DevExpress.XtraEditors;
 using System.Globalization;
 
 namespace Q_Wiz_04.UI.Modules

@@ -1,6 +1,3 @@
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid;
 using EasyModbus;
 using Newtonsoft.Json;
 using Q_Wiz_04.Resources.Classes;

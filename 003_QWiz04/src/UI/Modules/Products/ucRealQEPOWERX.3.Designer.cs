@@ -1,8 +1,3 @@
-using DevExpress.Utils;
-using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid;
-using DevExpress.XtraGrid.Views.Grid;
 using System;
 using System.ComponentModel;
 using System.Drawing;

@@ -1,5 +1,4 @@
 using System.Windows.Forms;
-using DevExpress.XtraEditors;
 
 namespace Q_Wiz_04.UI.Modules.Products
 {

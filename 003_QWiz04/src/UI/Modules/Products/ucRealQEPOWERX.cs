@@ -2,15 +2,9 @@ using System.Collections.Generic;
 using System.ComponentModel;
 using System.Resources;
 using System.Windows.Forms;
-using DevExpress.LookAndFeel;
-using DevExpress.Utils;
-using DevExpress.XtraBars;
-using DevExpress.XtraGrid;
 using EasyModbus;
 using Q_Wiz_04.Resources.Assets;
 using DevExpress.XtraEditors;
-using DevExpress.XtraEditors.Controls;
-using DevExpress.XtraGrid.Views.Grid;
 using System.Threading;
 using System;
 using System.Linq;
@@ -19,7 +13,6 @@ using Q_Wiz_04.Resources.Classes;
 
 
 
-using DevExpress.XtraTab;
 
 
 using static System.Windows.Forms.VisualStyles.VisualStyleElement;
