@@ -64,8 +64,16 @@ namespace Q_Wiz_04
             if (closing != null && comConnected)
             {
                 comConnected = false;
-                if (!tcpConnection)
-                    await closing.StopMonitoringAsync();
+                try
+                {
+                    // A monitor loop that faulted on a reconnect gives its exception here.
+                    if (!tcpConnection)
+                        await closing.StopMonitoringAsync();
+                }
+                catch (Exception ex)
+                {
+                    Console.WriteLine("Monitoring ended with an error: " + ex.Message);
+                }
                 closing.modbusClient.Disconnect();
             }
         }
