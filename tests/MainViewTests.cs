@@ -11,6 +11,25 @@ namespace QWiz04.Tests
     public class MainViewTests
     {
         [Fact]
+        public void StartRegistersTheSkinsAndShowsThePicker()
+        {
+            int tiles = 0;
+            Timer close = new Timer { Interval = 500 };
+            close.Tick += (s, e) =>
+            {
+                close.Stop();
+                MainView view = Application.OpenForms.OfType<MainView>().Single();
+                tiles = Repo.Find<FlowLayoutPanel>(view, "flowPanelProducts").Controls.Count;
+                view.Close();
+            };
+            close.Start();
+            typeof(MainView).Assembly.EntryPoint.Invoke(null, null);
+            Assert.Equal(23, tiles);
+            Assert.True(DevExpress.Skins.SkinManager.Default.IsRegistered("WXIQWiz"));
+            Assert.True(DevExpress.Skins.SkinManager.Default.IsRegistered("My WXI"));
+        }
+
+        [Fact]
         public void FilterKeepsTheTilesWhoseNameStartsWithTheText()
         {
             using (MainView view = new MainView())
