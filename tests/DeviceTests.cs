@@ -2,6 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Windows.Forms;
 using DevExpress.XtraEditors;
+using EasyModbus;
 using Q_Wiz_04;
 using Q_Wiz_04.Resources.Classes;
 using Xunit;
@@ -48,22 +49,47 @@ namespace QWiz04.Tests
         [Fact]
         public void ConnectsOverTheSerialLineAndReconnectsADroppedLink()
         {
-            using (Device device = new Device(qaPowerM, 1, 9))
-            using (MainView view = new MainView())
+            Device device = new Device(qaPowerM, 1, 9);
+            try
             {
-                Control screen = openConnection(view, "btnQAPOWERM");
-                ComboBoxEdit port = Repo.Find<ComboBoxEdit>(screen, "cmbPort");
-                Assert.Contains("/dev/ttyUSB9", port.Properties.Items.Cast<string>());
-                Assert.Equal("9600", Repo.Find<ComboBoxEdit>(screen, "cmbBaud").Text);
-                port.Text = "/dev/ttyUSB9";
-                Repo.Find<Button>(screen, "btnConnect").PerformClick();
+                using (MainView view = new MainView())
+                {
+                    Control screen = openConnection(view, "btnQAPOWERM");
+                    ComboBoxEdit port = Repo.Find<ComboBoxEdit>(screen, "cmbPort");
+                    Assert.Contains("/dev/ttyUSB9", port.Properties.Items.Cast<string>());
+                    Assert.Equal("9600", Repo.Find<ComboBoxEdit>(screen, "cmbBaud").Text);
+                    port.Text = "/dev/ttyUSB9";
+                    Repo.Find<Button>(screen, "btnConnect").PerformClick();
 
-                Assert.True(view.comConnected);
-                Assert.StartsWith("QA-POWER-M   FW: 1.2.3", Repo.Find<LabelControl>(view, "lblDevInfo").Text);
-                Assert.Equal("/dev/ttyUSB9", view.device.connSetting.COM);
-                view.device.modbusClient.Disconnect();
-                Assert.True(Repo.WaitFor(() => view.device.modbusClient.Connected, 12000));
-                view.showHome();
+                    Assert.True(view.comConnected);
+                    Assert.StartsWith("QA-POWER-M   FW: 1.2.3", Repo.Find<LabelControl>(view, "lblDevInfo").Text);
+                    ModbusRtuDevice rtu = view.device;
+                    Assert.Equal("/dev/ttyUSB9", rtu.connSetting.COM);
+
+                    // Connecting again closes the first client.
+                    ModbusClient first = rtu.modbusClient;
+                    Assert.True(rtu.SetRTUSetting(rtu.connSetting, view));
+                    Assert.False(first.Connected);
+
+                    // The line drops and its port, still listed, cannot be opened for a while.
+                    device.Dispose();
+                    rtu.modbusClient.Disconnect();
+                    Assert.True(Repo.WaitFor(() => !rtu.isConnected, 6000));
+                    Repo.WaitFor(() => false, 2500);
+                    Assert.False(rtu.modbusClient.Connected);
+                    device = new Device(qaPowerM, 1, 9);
+                    Assert.True(Repo.WaitFor(() => rtu.modbusClient.Connected, 12000));
+
+                    // Disposing closes the client, and no monitor loop is left to reconnect it.
+                    rtu.Dispose();
+                    Assert.False(rtu.modbusClient.Connected);
+                    Assert.False(Repo.WaitFor(() => rtu.modbusClient.Connected, 8000));
+                    view.showHome();
+                }
+            }
+            finally
+            {
+                device.Dispose();
             }
         }
 

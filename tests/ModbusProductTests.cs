@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using System.Windows.Forms;
 using Q_Wiz_04;
 using Q_Wiz_04.Resources.Classes;
 using Xunit;
@@ -59,10 +60,17 @@ namespace QWiz04.Tests
                 Assert.True(device.Saw("write 11 = 9"));
                 Assert.True(device.Saw("write 14 = 6"));
 
-                // A read the device refuses leaves a zero value.
+                // A read the device refuses stores no value; one it does not answer closes the
+                // product screen.
                 ModbusRegister missing = new ModbusRegister("missing", 99, "ushort", "r", "NA");
                 Repo.Await(product.ReadRegister(missing));
-                Assert.Equal("0", missing.Value);
+                Assert.Null(missing.Value);
+                Panel screen = new Panel();
+                view.showProductScreen(screen);
+                rtu.modbusClient.UnitIdentifier = 2;
+                Repo.Await(product.ReadRegister(map[0]));
+                Assert.Equal("1234", map[0].Value);
+                Assert.True(screen.IsDisposed);
             }
         }
     }

@@ -97,7 +97,8 @@ namespace QWiz04.Tests
                     Assert.True(Repo.WaitFor(() => vL1N.Text == "230.5", 30000));
                     Assert.Equal("1234.5", Repo.Find<TextEdit>(screen, "txtKWh1").Text);
                     var harmonics = (List<MyDataHarmonics>)Repo.Find<DevExpress.XtraGrid.GridControl>(screen, "gridControlHarmonics").DataSource;
-                    Assert.Equal(new[] { "0", "0", "0", "3.5", "0", "5.5" }, harmonics.Take(6).Select(row => row.Value));
+                    // Orders the file lacks are refused by the device and keep no value.
+                    Assert.Equal(new[] { null, null, null, "3.5", null, "5.5" }, harmonics.Take(6).Select(row => row.Value));
                     Assert.Equal("I L1 harmonic 5", harmonics[5].Variable);
 
                     showTab(screen, "xtraTabRMSValues");

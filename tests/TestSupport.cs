@@ -84,8 +84,7 @@ namespace QWiz04.Tests
                 Repo.WaitFor(() => File.Exists(serialPath) && File.Exists("/dev/ttyUSB" + serialLine));
             }
             File.WriteAllLines(file, registers.Select(r => r.Key + " " + r.Value));
-            // SetRTUSetting takes the port through Convert.ToInt16, so it must stay below 32768.
-            for (Port = new Random().Next(20000, 32000); ; Port++)
+            for (Port = new Random().Next(20000, 60000); ; Port++)
             {
                 try
                 {

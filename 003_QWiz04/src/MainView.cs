@@ -64,16 +64,8 @@ namespace Q_Wiz_04
             if (closing != null && comConnected)
             {
                 comConnected = false;
-                try
-                {
-                    // A monitor loop that faulted on a reconnect gives its exception here.
-                    if (!tcpConnection)
-                        await closing.StopMonitoringAsync();
-                }
-                catch (Exception ex)
-                {
-                    Console.WriteLine("Monitoring ended with an error: " + ex.Message);
-                }
+                if (!tcpConnection)
+                    await closing.StopMonitoringAsync();
                 closing.modbusClient.Disconnect();
             }
         }

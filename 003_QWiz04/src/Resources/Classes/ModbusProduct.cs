@@ -83,18 +83,17 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            // If the read fails, a zeroed array of the requested
-                                            // length is returned, so the decode below still runs
-                                            // and stores a zero value instead of failing on null.
-                                            return new int[1]; // Initialize with a default value
+                                            // A failed read is passed on, so no value is stored
+                                            // for it and a timeout reaches its handler below.
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
-                                    // This is reached only when the task itself faults outside the
-                                    // inner catch. Register.Value is then left unchanged.
+                                    // A failed read other than a timeout ends here, and
+                                    // register.Value is left unchanged.
                                     return "0";
                                 }
                                 register.Value = _returnValue[0].ToString();
@@ -116,11 +115,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[2]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -150,11 +149,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[2]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -194,11 +193,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[1]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -222,11 +221,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[1]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -252,11 +251,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[1]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -281,11 +280,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[1]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -311,11 +310,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[1]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -341,11 +340,11 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            return new int[4]; // Initialize with a default value
+                                            throw;
                                         }
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -374,12 +373,12 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            values = new ushort[2]; // Initialize with a default value
+                                            throw;
                                         }
                                         return values;
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -408,12 +407,12 @@ namespace Q_Wiz_04.Resources.Classes
                                         catch (Exception ex)
                                         {
                                             Console.WriteLine("Error on reading Modbus registers: " + ex.Message);
-                                            values = new ushort[2]; // Initialize with a default value
+                                            throw;
                                         }
                                         return values;
                                     });
                                 }
-                                catch (Exception ex)
+                                catch (Exception ex) when (!(ex is TimeoutException))
                                 {
                                     Console.WriteLine("Unexpected error: " + ex.Message);
                                     return "0";
@@ -446,7 +445,7 @@ namespace Q_Wiz_04.Resources.Classes
                 }
 
                 // Callers read the decoded value from register.Value. The return value is "0" only
-                // when the reconnect wait runs out or a read task faults.
+                // when the reconnect wait runs out or a read fails.
                 return result;
             }
             finally

@@ -40,9 +40,8 @@ namespace Q_Wiz_04.Resources.Classes
 
         /// <summary>
         /// Polls the link every 5 seconds while connected and every 2 seconds while not. Cancelling
-        /// the token ends the loop through the TaskCanceledException thrown by Task.Delay. Any
-        /// other exception, such as one from Connect during a reconnect, ends the task faulted and
-        /// surfaces only when the task is awaited.
+        /// the token ends the loop through the TaskCanceledException thrown by Task.Delay. A failed
+        /// reconnect leaves the loop running, to try again 2 seconds later.
         /// </summary>
         public async Task MonitorConnection(CancellationToken token)
         {
@@ -55,9 +54,8 @@ namespace Q_Wiz_04.Resources.Classes
                         isConnected = false;
                         Console.WriteLine("Modbus device disconnected, waiting to reconnect...");
                         await Task.Delay(TimeSpan.FromSeconds(2), token);
-                        // When this reconnects, it calls StartMonitoring, which starts another
-                        // loop with a new token source; this loop keeps running on the token it
-                        // was given.
+                        // When this reconnects, it calls StartMonitoring, which cancels this
+                        // loop's token and starts another loop with a new token source.
                         reconnectIfNotConnected();
                     }
                     else
@@ -91,8 +89,9 @@ namespace Q_Wiz_04.Resources.Classes
 
             try
             {
-                // A new client replaces the previous one on every call; the monitor loop reads
-                // this field and so follows the new client.
+                // A new client replaces the previous one on every call, which is closed first; the
+                // monitor loop reads this field and so follows the new client.
+                modbusClient?.Disconnect();
                 modbusClient = new ModbusClient(RTUSetting.COM);
                 modbusClient.Baudrate = RTUSetting.baudrate;
                 modbusClient.Parity = RTUSetting.parity;
@@ -157,11 +156,14 @@ namespace Q_Wiz_04.Resources.Classes
                     }
                     catch
                     {
-                        // After the third failed attempt, the port is closed and the error shown,
-                        // and the loop condition then stops further tries.
+                        // After the third failed attempt, the port is closed, the error shown and
+                        // the connection reported as failed, and the loop condition then stops
+                        // further tries.
                         reTryCon++;
                         if (reTryCon >= 3)
                         {
+                            result = false;
+                            mainForm.comConnected = false;
                             modbusClient.Disconnect();
                             mainForm.closeWaitForm();
                             mainForm.showMessageBoxOKResult("Error", "Cannot connect to the selected configuration", 0);
@@ -191,12 +193,12 @@ namespace Q_Wiz_04.Resources.Classes
 
             try
             {
+                modbusClient?.Disconnect();
                 modbusClient = new ModbusClient();
                 modbusClient.IPAddress = RTUSetting.ipAddress;
-                // Convert.ToInt16 accepts only values from -32768 to 32767. For example, "502"
-                // works, but "40000" throws OverflowException and a non-numeric string throws
-                // FormatException; both end in the error message below.
-                modbusClient.Port = (int)Convert.ToInt16(RTUSetting.port);
+                // A non-numeric string throws FormatException, which ends in the error message
+                // below.
+                modbusClient.Port = Convert.ToInt32(RTUSetting.port);
                 modbusClient.UnitIdentifier = (byte)RTUSetting.slaveID;
 
 
@@ -214,6 +216,7 @@ namespace Q_Wiz_04.Resources.Classes
             }
             catch
             {
+                modbusClient.Disconnect();
                 mainForm.closeWaitForm();
                 mainForm.showMessageBoxOKResult("Error", "Cannot connect to the selected configuration", 0);
             }
@@ -221,12 +224,13 @@ namespace Q_Wiz_04.Resources.Classes
         }
 
         /// <summary>
-        /// Each call creates a fresh token source and task; an earlier loop is not cancelled here
-        /// and keeps its own token. Task.Run unwraps the async lambda, so monitorTask completes
-        /// only when MonitorConnection returns.
+        /// Each call cancels the earlier loop's token, then creates a fresh token source and task.
+        /// Task.Run unwraps the async lambda, so monitorTask completes only when MonitorConnection
+        /// returns.
         /// </summary>
         public void StartMonitoring()
         {
+            cancelTokenSource.Cancel();
             cancelTokenSource = new CancellationTokenSource();
 
             // Start the monitoring task
@@ -234,9 +238,9 @@ namespace Q_Wiz_04.Resources.Classes
         }
 
         /// <summary>
-        /// Cancels only the token source created by the latest StartMonitoring. MonitorConnection
-        /// catches its own cancellation, so awaiting monitorTask completes without throwing unless
-        /// the loop faulted earlier.
+        /// Cancels the token source created by the latest StartMonitoring, the only loop still
+        /// running. MonitorConnection catches its own cancellation, so awaiting monitorTask
+        /// completes without throwing.
         /// </summary>
         public async Task StopMonitoringAsync()
         {
@@ -784,8 +788,8 @@ namespace Q_Wiz_04.Resources.Classes
 
         /// <summary>
         /// Connect is tried only when the client's serial port name is among the names the system
-        /// currently lists; otherwise it returns false without calling Connect. Exceptions from
-        /// Connect propagate.
+        /// currently lists; otherwise it returns false without calling Connect. It also returns
+        /// false when Connect throws, for example on a port that is listed but cannot be opened.
         /// </summary>
         private bool modbusClientConnect()
         {
@@ -799,8 +803,14 @@ namespace Q_Wiz_04.Resources.Classes
                 return false;
             }
 
-            
-            modbusClient.Connect();
+            try
+            {
+                modbusClient.Connect();
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine($"COM port {modbusClient.SerialPort} cannot be opened: {ex.Message}");
+            }
 
             if (modbusClient.Connected)
             {
@@ -809,10 +819,15 @@ namespace Q_Wiz_04.Resources.Classes
             return resultT;
         }
 
+        /// <summary>
+        /// Stops the monitor loop and closes the client, and the serial port when one was set.
+        /// </summary>
         public void Dispose()
         {
-            _serialPort.Close();
-            _serialPort.Dispose();
+            cancelTokenSource.Cancel();
+            modbusClient?.Disconnect();
+            _serialPort?.Close();
+            _serialPort?.Dispose();
         }
     }
 
