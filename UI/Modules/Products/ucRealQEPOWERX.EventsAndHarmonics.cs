@@ -13,7 +13,7 @@ namespace Q_Wiz_04.UI.Modules.Products
         /// Required method for Designer support - do not modify 
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart4()
+        private void InitializeEventsAndHarmonics()
         {
             // 
             // gridControlMinMaxAvg

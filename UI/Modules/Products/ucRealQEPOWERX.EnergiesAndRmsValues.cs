@@ -5,7 +5,7 @@ namespace Q_Wiz_04.UI.Modules.Products
         /// <summary>
         /// Lays out read-only readouts; both current-direction groups share one change handler.
         /// </summary>
-        private void InitializeComponentPart2()
+        private void InitializeEnergiesAndRmsValues()
         {
             ((System.Windows.Forms.Control)txtKVARh2Ind).TabIndex = 96;
             ((System.Windows.Forms.Control)txtKVARh1Ind).Location = new System.Drawing.Point(20, 245);

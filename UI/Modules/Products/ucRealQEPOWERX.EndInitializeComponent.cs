@@ -1,5 +1,3 @@
-#pragma warning restore 1591
-
 namespace Q_Wiz_04.UI.Modules.Products
 {
     public partial class ucRealQEPOWERX
@@ -8,7 +6,7 @@ namespace Q_Wiz_04.UI.Modules.Products
         /// Required method for Designer support - do not modify
         /// the contents of this method with the code editor.
         /// </summary>
-        private void InitializeComponentPart5()
+        private void EndInitializeComponent()
         {
             ((System.ComponentModel.ISupportInitialize)(this.txtKVARh3Cap.Properties)).EndInit();
             ((System.ComponentModel.ISupportInitialize)(this.txtKVARh2Cap.Properties)).EndInit();
