@@ -136,8 +136,6 @@ namespace Q_Wiz_04.Resources.Classes
                             {
                                 int[] _returnValue = null;
                                 byte[] _returnValue_float = new byte[4];
-                                float _f_float;
-                                string _s_float;
                                 try
                                 {
                                     _returnValue = await Task.Run(() =>
@@ -170,11 +168,9 @@ namespace Q_Wiz_04.Resources.Classes
                                 _returnValue_float[2] = (byte)(_returnValue[1] >> 8);
                                 _returnValue_float[3] = (byte)(_returnValue[1] >> 0);
                                 // The result depends on host byte order, which
-                                // BitConverter.IsLittleEndian reports.
-                                _f_float = BitConverter.ToSingle(_returnValue_float, 0);
-                                // Up to 10 decimals are printed, with no trailing zeros.
-                                _s_float = _f_float.ToString("0.##########");
-                                register.Value = (_s_float);
+                                // BitConverter.IsLittleEndian reports. Up to 10 decimals are
+                                // printed, with no trailing zeros.
+                                register.Value = BitConverter.ToSingle(_returnValue_float, 0).ToString("0.##########");
 
                                 break;
                             }
@@ -292,7 +288,7 @@ namespace Q_Wiz_04.Resources.Classes
 
                                 // Only one register is read. NUL padding from the conversion is
                                 // removed, so a zeroed register gives an empty string.
-                                register.Value = (common.ConvertRegistersToString(_returnValue).ToString().Replace("\0", ""));
+                                register.Value = (common.ConvertRegistersToString(_returnValue).Replace("\0", ""));
 
                                 break;
                             }
@@ -717,7 +713,6 @@ namespace Q_Wiz_04.Resources.Classes
         /// </summary>
         public bool SetRegisterValueByName(string name, string value)
         {
-            bool isOk = false;
             for (int i = 0; i < Registers.Count; i++)
             {
                 if (Registers[i].Name == name)
@@ -727,7 +722,7 @@ namespace Q_Wiz_04.Resources.Classes
                 }
 
             }
-            return isOk;
+            return false;
         }
 
 

@@ -96,7 +96,7 @@ namespace Q_Wiz_04.Resources.Classes
                 modbusClient.Baudrate = RTUSetting.baudrate;
                 modbusClient.Parity = RTUSetting.parity;
                 modbusClient.StopBits = RTUSetting.stopBits;
-                modbusClient.UnitIdentifier = (byte)RTUSetting.slaveID;
+                modbusClient.UnitIdentifier = RTUSetting.slaveID;
 
                 int reTryCon = 0;
                 bool isCon = false;
@@ -199,7 +199,7 @@ namespace Q_Wiz_04.Resources.Classes
                 // A non-numeric string throws FormatException, which ends in the error message
                 // below.
                 modbusClient.Port = Convert.ToInt32(RTUSetting.port);
-                modbusClient.UnitIdentifier = (byte)RTUSetting.slaveID;
+                modbusClient.UnitIdentifier = RTUSetting.slaveID;
 
 
                 modbusClient.Disconnect();
@@ -427,7 +427,7 @@ namespace Q_Wiz_04.Resources.Classes
                         // Register 1 packs firmware in the low byte and hardware in the high byte.
                         // For example, 0x0312 (786) gives firmware "1.8" from 0x12 = 18, and
                         // hardware "3" from 786 / 256.
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -446,7 +446,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -464,7 +464,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -482,7 +482,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -500,7 +500,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -518,7 +518,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -536,7 +536,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 
@@ -554,7 +554,7 @@ namespace Q_Wiz_04.Resources.Classes
                     buf = modbusClient.ReadHoldingRegisters(1, 1);
                     if (buf != null)
                     {
-                        prodInfo.prodFW = string.Join(".", ((ushort)(buf[0] & 0xFF)).ToString().ToCharArray());
+                        prodInfo.prodFW = string.Join(".", (buf[0] & 0xFF).ToString().ToCharArray());
                         prodInfo.prodHW = (buf[0] / 256).ToString();
                     }
 

@@ -1105,7 +1105,6 @@ namespace Q_Wiz_04.UI.Modules
         private void comboBoxEdit1_TextChanged(object sender, EventArgs e)
         {
 
-            var length = comboBoxEdit1.Text.Length;
             //QI_50_V_485
             CultureInfo culture = CultureInfo.CurrentCulture;
             // StartsWith with ignoreCase set to true compares under the current culture, so upper

@@ -67,8 +67,7 @@ namespace Q_Wiz_04.UI.Modules.Products
     private int getTotFilterSamples(float f)
     {
       f = 20000f / f;
-      int num = (int) (f / 2.0);
-      return num;
+      return (int) (f / 2.0);
     }
 
     /// <summary>
@@ -77,9 +76,7 @@ namespace Q_Wiz_04.UI.Modules.Products
     /// </summary>
     private float setTotFilterSamples(int n)
     {
-      float num = n * 2f;
-      float tcFilter = 20000f / num;
-      return tcFilter;
+      return 20000f / (n * 2f);
     }
 
     private void cmbAnalogInput_Validating(
