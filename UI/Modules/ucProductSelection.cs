@@ -70,59 +70,59 @@ namespace Q_Wiz_04.UI.Modules
             onlineConf = pShowAdvanced;
         }
         /// <summary>
-        /// Each btnN/nameN pair belongs to one product, and N is the number its click handler
-        /// passes to openSerialPortComm and openCommConf01. For example, btn48 passes 48 for
-        /// QI-POWER-485-100. The numbers are not contiguous, and the order of these declarations
-        /// does not set the display order; AddItem sets it. Adding a product needs a pair here, a
+        /// Each button and name label pair belongs to one product, and its click handler passes
+        /// the product number to openSerialPortComm and openCommConf01. For example,
+        /// btnQIPOWER485100 passes 48 for QI-POWER-485-100. The numbers are not contiguous, and
+        /// the order of these declarations does not set the display order; AddItem sets it. Adding a product needs a pair here, a
         /// block in AddItem, a click handler, a check in comboBoxEdit1_TextChanged, and a combo
         /// item if it should appear in the dropdown.
         /// </summary>
-        private DevExpress.XtraEditors.SimpleButton btn4 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name4 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn16 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name16 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn7 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name7 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn48 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name48 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn18 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name18 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn19 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name19 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn22 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name22 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn50 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name50 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn23 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name23 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn28 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name28 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn32 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name32 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn36 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name36 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn37 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name37 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn11 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name11 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn15 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name15 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn25 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name25 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn3 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name3 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn33 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name33 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn5 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name5 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn10 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name10 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn9 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name9 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn34 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name34 = new System.Windows.Forms.Label();
-        private DevExpress.XtraEditors.SimpleButton btn27 = new DevExpress.XtraEditors.SimpleButton();
-        private System.Windows.Forms.Label name27 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQI50V485 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQI50V485 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQI300V485 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQI300V485 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQIPOWER485 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQIPOWER485 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQIPOWER485100 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQIPOWER485100 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQIPOWER485300 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQIPOWER485300 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQIPOWER485LV = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQIPOWER485LV = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQIPOWER485300LV = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQIPOWER485300LV = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQI50DO485 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQI50DO485 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQEPOWERTSTD = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQEPOWERTSTD = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQEPOWERTPLUS = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQEPOWERTPLUS = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQEPOWERTPRO = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQEPOWERTPRO = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQEPOWERMSTD = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQEPOWERMSTD = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQEPOWERMPLUS = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQEPOWERMPLUS = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQAVI = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQAVI = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQECURRENT485 = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQECURRENT485 = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQECURRENT485H = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQECURRENT485H = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQAPOWERM = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQAPOWERM = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQAPOWERMLV = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQAPOWERMLV = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQAOMNI = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQAOMNI = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQATEMP = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQATEMP = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQA12DI4DO = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQA12DI4DO = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQE8DI = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQE8DI = new System.Windows.Forms.Label();
+        private DevExpress.XtraEditors.SimpleButton btnQA8DO = new DevExpress.XtraEditors.SimpleButton();
+        private System.Windows.Forms.Label lblQA8DO = new System.Windows.Forms.Label();
 
         /// <summary>
         /// Method to generate the control items
@@ -130,439 +130,439 @@ namespace Q_Wiz_04.UI.Modules
         private void AddItem()
         {
             //QI-50-V-485
-            btn4.Name = "btnQI50V485";
+            btnQI50V485.Name = "btnQI50V485";
             // The button Text is the product name used by the filter. The label copies it and the
             // ToolTip repeats it. For a dropdown pick to keep the tile visible, this text must
             // start with the combo item's string.
-            btn4.Text = "QI-50-V-485";
-            btn4.ToolTip = "QI-50-V-485";
+            btnQI50V485.Text = "QI-50-V-485";
+            btnQI50V485.ToolTip = "QI-50-V-485";
             // ResizeImage is given 160 × 100, the same size as the tile set below, so the picture
             // fills the button. The 13-pixel name strip docked at the bottom covers the lowest 13
             // of its 100 rows.
-            btn4.Image = common.ResizeImage(Properties.Resources.QI_50_V_485_577, 160, 100);
-            btn4.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQI50V485.Image = common.ResizeImage(Properties.Resources.QI_50_V_485_577, 160, 100);
+            btnQI50V485.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
             // Keep Height and Width equal to the size passed to ResizeImage, or the picture and
             // the tile drift apart.
-            btn4.Height = 100;
-            btn4.Width = 160;
-            btn4.Click += new EventHandler(btnQI50V485_click);
+            btnQI50V485.Height = 100;
+            btnQI50V485.Width = 160;
+            btnQI50V485.Click += new EventHandler(btnQI50V485_click);
             // The order of the AddControl calls in this method sets the initial order of tiles in
             // flowPanelProducts. It differs from the combo's item order: here QI-POWER-485 comes
             // before its -100, -300 and -LV variants, while in the dropdown list it comes after
             // them.
-            flowPanelProducts.AddControl(btn4);
-            name4.Text = btn4.Text;
+            flowPanelProducts.AddControl(btnQI50V485);
+            lblQI50V485.Text = btnQI50V485.Text;
             // Every name strip uses this same fill and white text. Change all blocks together to
             // keep the tiles uniform.
-            name4.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name4.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name4.Height = 13;
-            name4.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name4.ForeColor = System.Drawing.Color.White;
+            lblQI50V485.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQI50V485.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQI50V485.Height = 13;
+            lblQI50V485.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQI50V485.ForeColor = System.Drawing.Color.White;
             // The label is a child of the button, so removing the button from flowPanelProducts
             // during filtering takes the name strip with it, and re-adding the button brings it
             // back.
-            btn4.Controls.Add(name4);
+            btnQI50V485.Controls.Add(lblQI50V485);
 
             //QI-300-V-485
-            btn16.Name = "btnQI300V485";
-            btn16.Text = "QI-300-V-485";
-            btn16.ToolTip = "QI-300-V-485";
-            btn16.Image = common.ResizeImage(Properties.Resources.QI_300_V_485_869, 160, 100);
-            btn16.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn16.Height = 100;
-            btn16.Width = 160;
-            btn16.Click += new EventHandler(btnQI300V485_click);
-            flowPanelProducts.AddControl(btn16);
-            name16.Text = btn16.Text;
-            name16.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name16.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name16.Height = 13;
-            name16.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name16.ForeColor = System.Drawing.Color.White;
-            btn16.Controls.Add(name16);
+            btnQI300V485.Name = "btnQI300V485";
+            btnQI300V485.Text = "QI-300-V-485";
+            btnQI300V485.ToolTip = "QI-300-V-485";
+            btnQI300V485.Image = common.ResizeImage(Properties.Resources.QI_300_V_485_869, 160, 100);
+            btnQI300V485.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQI300V485.Height = 100;
+            btnQI300V485.Width = 160;
+            btnQI300V485.Click += new EventHandler(btnQI300V485_click);
+            flowPanelProducts.AddControl(btnQI300V485);
+            lblQI300V485.Text = btnQI300V485.Text;
+            lblQI300V485.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQI300V485.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQI300V485.Height = 13;
+            lblQI300V485.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQI300V485.ForeColor = System.Drawing.Color.White;
+            btnQI300V485.Controls.Add(lblQI300V485);
 
             //QI-POWER-485
-            btn7.Name = "btnQIPOWER485";
-            btn7.Text = "QI-POWER-485";
-            btn7.ToolTip = "QI-POWER-485";
-            btn7.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_592, 160, 100);
-            btn7.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn7.Height = 100;
-            btn7.Width = 160;
-            btn7.Click += new EventHandler(btnQIPOWER485_click);
-            flowPanelProducts.AddControl(btn7);
-            name7.Text = btn7.Text;
-            name7.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name7.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name7.Height = 13;
-            name7.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name7.ForeColor = System.Drawing.Color.White;
-            btn7.Controls.Add(name7);
+            btnQIPOWER485.Name = "btnQIPOWER485";
+            btnQIPOWER485.Text = "QI-POWER-485";
+            btnQIPOWER485.ToolTip = "QI-POWER-485";
+            btnQIPOWER485.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_592, 160, 100);
+            btnQIPOWER485.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQIPOWER485.Height = 100;
+            btnQIPOWER485.Width = 160;
+            btnQIPOWER485.Click += new EventHandler(btnQIPOWER485_click);
+            flowPanelProducts.AddControl(btnQIPOWER485);
+            lblQIPOWER485.Text = btnQIPOWER485.Text;
+            lblQIPOWER485.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQIPOWER485.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQIPOWER485.Height = 13;
+            lblQIPOWER485.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQIPOWER485.ForeColor = System.Drawing.Color.White;
+            btnQIPOWER485.Controls.Add(lblQIPOWER485);
 
             //QI-POWER-485-100
-            btn48.Name = "btnQIPOWER485100";
-            btn48.Text = "QI-POWER-485-100";
-            btn48.ToolTip = "QI-POWER-485-100";
-            btn48.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_100_599, 160, 100);
-            btn48.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn48.Height = 100;
-            btn48.Width = 160;
-            btn48.Click += new EventHandler(btnQIPOWER485100_click);
-            flowPanelProducts.AddControl(btn48);
-            name48.Text = btn48.Text;
-            name48.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name48.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name48.Height = 13;
-            name48.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name48.ForeColor = System.Drawing.Color.White;
-            btn48.Controls.Add(name48);
+            btnQIPOWER485100.Name = "btnQIPOWER485100";
+            btnQIPOWER485100.Text = "QI-POWER-485-100";
+            btnQIPOWER485100.ToolTip = "QI-POWER-485-100";
+            btnQIPOWER485100.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_100_599, 160, 100);
+            btnQIPOWER485100.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQIPOWER485100.Height = 100;
+            btnQIPOWER485100.Width = 160;
+            btnQIPOWER485100.Click += new EventHandler(btnQIPOWER485100_click);
+            flowPanelProducts.AddControl(btnQIPOWER485100);
+            lblQIPOWER485100.Text = btnQIPOWER485100.Text;
+            lblQIPOWER485100.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQIPOWER485100.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQIPOWER485100.Height = 13;
+            lblQIPOWER485100.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQIPOWER485100.ForeColor = System.Drawing.Color.White;
+            btnQIPOWER485100.Controls.Add(lblQIPOWER485100);
 
             //QI-POWER-485-300
-            btn18.Name = "btnQIPOWER485300";
-            btn18.Text = "QI-POWER-485-300";
-            btn18.ToolTip = "QI-POWER-485-300";
-            btn18.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_300_605, 160, 100);
-            btn18.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn18.Height = 100;
-            btn18.Width = 160;
-            btn18.Click += new EventHandler(btnQIPOWER485300_click);
-            flowPanelProducts.AddControl(btn18);
-            name18.Text = btn18.Text;
-            name18.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name18.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name18.Height = 13;
-            name18.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name18.ForeColor = System.Drawing.Color.White;
-            btn18.Controls.Add(name18);
+            btnQIPOWER485300.Name = "btnQIPOWER485300";
+            btnQIPOWER485300.Text = "QI-POWER-485-300";
+            btnQIPOWER485300.ToolTip = "QI-POWER-485-300";
+            btnQIPOWER485300.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_300_605, 160, 100);
+            btnQIPOWER485300.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQIPOWER485300.Height = 100;
+            btnQIPOWER485300.Width = 160;
+            btnQIPOWER485300.Click += new EventHandler(btnQIPOWER485300_click);
+            flowPanelProducts.AddControl(btnQIPOWER485300);
+            lblQIPOWER485300.Text = btnQIPOWER485300.Text;
+            lblQIPOWER485300.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQIPOWER485300.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQIPOWER485300.Height = 13;
+            lblQIPOWER485300.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQIPOWER485300.ForeColor = System.Drawing.Color.White;
+            btnQIPOWER485300.Controls.Add(lblQIPOWER485300);
 
             //QI-POWER-485-LV
-            btn19.Name = "btnQIPOWER485LV";
-            btn19.Text = "QI-POWER-485-LV";
-            btn19.ToolTip = "QI-POWER-485-LV";
-            btn19.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_LV_596, 160, 100);
-            btn19.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn19.Height = 100;
-            btn19.Width = 160;
-            btn19.Click += new EventHandler(btnQIPOWER485LV_click);
-            flowPanelProducts.AddControl(btn19);
-            name19.Text = btn19.Text;
-            name19.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name19.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name19.Height = 13;
-            name19.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name19.ForeColor = System.Drawing.Color.White;
-            btn19.Controls.Add(name19);
+            btnQIPOWER485LV.Name = "btnQIPOWER485LV";
+            btnQIPOWER485LV.Text = "QI-POWER-485-LV";
+            btnQIPOWER485LV.ToolTip = "QI-POWER-485-LV";
+            btnQIPOWER485LV.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_LV_596, 160, 100);
+            btnQIPOWER485LV.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQIPOWER485LV.Height = 100;
+            btnQIPOWER485LV.Width = 160;
+            btnQIPOWER485LV.Click += new EventHandler(btnQIPOWER485LV_click);
+            flowPanelProducts.AddControl(btnQIPOWER485LV);
+            lblQIPOWER485LV.Text = btnQIPOWER485LV.Text;
+            lblQIPOWER485LV.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQIPOWER485LV.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQIPOWER485LV.Height = 13;
+            lblQIPOWER485LV.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQIPOWER485LV.ForeColor = System.Drawing.Color.White;
+            btnQIPOWER485LV.Controls.Add(lblQIPOWER485LV);
 
             //QI-POWER-485-300-LV
-            btn22.Name = "btnQIPOWER485300LV";
-            btn22.Text = "QI-POWER-485-300-LV";
-            btn22.ToolTip = "QI-POWER-485-300-LV";
-            btn22.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_300_LV_609, 160, 100);
-            btn22.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn22.Height = 100;
-            btn22.Width = 160;
-            btn22.Click += new EventHandler(btnQIPOWER485300LV_click);
-            flowPanelProducts.AddControl(btn22);
-            name22.Text = btn22.Text;
-            name22.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name22.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name22.Height = 13;
-            name22.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name22.ForeColor = System.Drawing.Color.White;
-            btn22.Controls.Add(name22);
+            btnQIPOWER485300LV.Name = "btnQIPOWER485300LV";
+            btnQIPOWER485300LV.Text = "QI-POWER-485-300-LV";
+            btnQIPOWER485300LV.ToolTip = "QI-POWER-485-300-LV";
+            btnQIPOWER485300LV.Image = common.ResizeImage(Properties.Resources.QI_POWER_485_300_LV_609, 160, 100);
+            btnQIPOWER485300LV.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQIPOWER485300LV.Height = 100;
+            btnQIPOWER485300LV.Width = 160;
+            btnQIPOWER485300LV.Click += new EventHandler(btnQIPOWER485300LV_click);
+            flowPanelProducts.AddControl(btnQIPOWER485300LV);
+            lblQIPOWER485300LV.Text = btnQIPOWER485300LV.Text;
+            lblQIPOWER485300LV.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQIPOWER485300LV.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQIPOWER485300LV.Height = 13;
+            lblQIPOWER485300LV.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQIPOWER485300LV.ForeColor = System.Drawing.Color.White;
+            btnQIPOWER485300LV.Controls.Add(lblQIPOWER485300LV);
 
             //QI-50-DO-485
-            btn50.Name = "btnQI50DO485";
+            btnQI50DO485.Name = "btnQI50DO485";
             // QI-50-DO-485 has a tile and a filter check but no entry in the combo's item list. It
             // can be reached only by typing, so the dropdown offers 22 names for 23 tiles.
-            btn50.Text = "QI-50-DO-485";
-            btn50.ToolTip = "QI-50-DO-485";
-            btn50.Image = common.ResizeImage(Properties.Resources.QI_50_DO_485_854, 160, 100);
-            btn50.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn50.Height = 100;
-            btn50.Width = 160;
-            btn50.Click += new EventHandler(btnQI50DO485_click);
-            flowPanelProducts.AddControl(btn50);
-            name50.Text = btn50.Text;
-            name50.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name50.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name50.Height = 13;
-            name50.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name50.ForeColor = System.Drawing.Color.White;
-            btn50.Controls.Add(name50);
+            btnQI50DO485.Text = "QI-50-DO-485";
+            btnQI50DO485.ToolTip = "QI-50-DO-485";
+            btnQI50DO485.Image = common.ResizeImage(Properties.Resources.QI_50_DO_485_854, 160, 100);
+            btnQI50DO485.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQI50DO485.Height = 100;
+            btnQI50DO485.Width = 160;
+            btnQI50DO485.Click += new EventHandler(btnQI50DO485_click);
+            flowPanelProducts.AddControl(btnQI50DO485);
+            lblQI50DO485.Text = btnQI50DO485.Text;
+            lblQI50DO485.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQI50DO485.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQI50DO485.Height = 13;
+            lblQI50DO485.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQI50DO485.ForeColor = System.Drawing.Color.White;
+            btnQI50DO485.Controls.Add(lblQI50DO485);
 
             //QE-POWER-T-STD
-            btn23.Name = "btnQEPOWERTSTD";
-            btn23.Text = "QE-POWER-T-STD";
-            btn23.ToolTip = "QE-POWER-T-STD";
+            btnQEPOWERTSTD.Name = "btnQEPOWERTSTD";
+            btnQEPOWERTSTD.Text = "QE-POWER-T-STD";
+            btnQEPOWERTSTD.ToolTip = "QE-POWER-T-STD";
             // STD, PLUS and PRO share this image, so only the name strip tells their tiles apart.
             // The same holds for the QE-POWER-M, QE-CURRENT-485 and QA-POWER-M pairs.
-            btn23.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
-            btn23.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn23.Height = 100;
-            btn23.Width = 160;
-            btn23.Click += new EventHandler(btnQEPOWERTSTD_click);
-            flowPanelProducts.AddControl(btn23);
-            name23.Text = btn23.Text;
-            name23.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name23.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name23.Height = 13;
-            name23.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name23.ForeColor = System.Drawing.Color.White;
-            btn23.Controls.Add(name23);
+            btnQEPOWERTSTD.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
+            btnQEPOWERTSTD.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQEPOWERTSTD.Height = 100;
+            btnQEPOWERTSTD.Width = 160;
+            btnQEPOWERTSTD.Click += new EventHandler(btnQEPOWERTSTD_click);
+            flowPanelProducts.AddControl(btnQEPOWERTSTD);
+            lblQEPOWERTSTD.Text = btnQEPOWERTSTD.Text;
+            lblQEPOWERTSTD.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQEPOWERTSTD.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQEPOWERTSTD.Height = 13;
+            lblQEPOWERTSTD.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQEPOWERTSTD.ForeColor = System.Drawing.Color.White;
+            btnQEPOWERTSTD.Controls.Add(lblQEPOWERTSTD);
 
             //QE-POWER-T-PLUS
-            btn28.Name = "btnQEPOWERTPLUS";
-            btn28.Text = "QE-POWER-T-PLUS";
-            btn28.ToolTip = "QE-POWER-T-PLUS";
-            btn28.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
-            btn28.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn28.Height = 100;
-            btn28.Width = 160;
-            btn28.Click += new EventHandler(btnQEPOWERTPLUS_click);
-            flowPanelProducts.AddControl(btn28);
-            name28.Text = btn28.Text;
-            name28.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name28.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name28.Height = 13;
-            name28.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name28.ForeColor = System.Drawing.Color.White;
-            btn28.Controls.Add(name28);
+            btnQEPOWERTPLUS.Name = "btnQEPOWERTPLUS";
+            btnQEPOWERTPLUS.Text = "QE-POWER-T-PLUS";
+            btnQEPOWERTPLUS.ToolTip = "QE-POWER-T-PLUS";
+            btnQEPOWERTPLUS.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
+            btnQEPOWERTPLUS.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQEPOWERTPLUS.Height = 100;
+            btnQEPOWERTPLUS.Width = 160;
+            btnQEPOWERTPLUS.Click += new EventHandler(btnQEPOWERTPLUS_click);
+            flowPanelProducts.AddControl(btnQEPOWERTPLUS);
+            lblQEPOWERTPLUS.Text = btnQEPOWERTPLUS.Text;
+            lblQEPOWERTPLUS.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQEPOWERTPLUS.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQEPOWERTPLUS.Height = 13;
+            lblQEPOWERTPLUS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQEPOWERTPLUS.ForeColor = System.Drawing.Color.White;
+            btnQEPOWERTPLUS.Controls.Add(lblQEPOWERTPLUS);
 
             //QE-POWER-T-PRO
-            btn32.Name = "btnQEPOWERTPRO";
-            btn32.Text = "QE-POWER-T-PRO";
-            btn32.ToolTip = "QE-POWER-T-PRO";
-            btn32.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
-            btn32.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn32.Height = 100;
-            btn32.Width = 160;
-            btn32.Click += new EventHandler(btnQEPOWERTPRO_click);
-            flowPanelProducts.AddControl(btn32);
-            name32.Text = btn32.Text;
-            name32.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name32.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name32.Height = 13;
-            name32.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name32.ForeColor = System.Drawing.Color.White;
-            btn32.Controls.Add(name32);
+            btnQEPOWERTPRO.Name = "btnQEPOWERTPRO";
+            btnQEPOWERTPRO.Text = "QE-POWER-T-PRO";
+            btnQEPOWERTPRO.ToolTip = "QE-POWER-T-PRO";
+            btnQEPOWERTPRO.Image = common.ResizeImage(Properties.Resources.QE_POWER_T_707, 160, 100);
+            btnQEPOWERTPRO.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQEPOWERTPRO.Height = 100;
+            btnQEPOWERTPRO.Width = 160;
+            btnQEPOWERTPRO.Click += new EventHandler(btnQEPOWERTPRO_click);
+            flowPanelProducts.AddControl(btnQEPOWERTPRO);
+            lblQEPOWERTPRO.Text = btnQEPOWERTPRO.Text;
+            lblQEPOWERTPRO.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQEPOWERTPRO.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQEPOWERTPRO.Height = 13;
+            lblQEPOWERTPRO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQEPOWERTPRO.ForeColor = System.Drawing.Color.White;
+            btnQEPOWERTPRO.Controls.Add(lblQEPOWERTPRO);
 
             //QE-POWER-M-STD
-            btn36.Name = "btnQEPOWERMSTD";
-            btn36.Text = "QE-POWER-M-STD";
-            btn36.ToolTip = "QE-POWER-M-STD";
-            btn36.Image = common.ResizeImage(Properties.Resources.QE_POWER_M_524, 160, 100);
-            btn36.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn36.Height = 100;
-            btn36.Width = 160;
-            btn36.Click += new EventHandler(btnQEPOWERMSTD_click);
-            flowPanelProducts.AddControl(btn36);
-            name36.Text = btn36.Text;
-            name36.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name36.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name36.Height = 13;
-            name36.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name36.ForeColor = System.Drawing.Color.White;
-            btn36.Controls.Add(name36);
+            btnQEPOWERMSTD.Name = "btnQEPOWERMSTD";
+            btnQEPOWERMSTD.Text = "QE-POWER-M-STD";
+            btnQEPOWERMSTD.ToolTip = "QE-POWER-M-STD";
+            btnQEPOWERMSTD.Image = common.ResizeImage(Properties.Resources.QE_POWER_M_524, 160, 100);
+            btnQEPOWERMSTD.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQEPOWERMSTD.Height = 100;
+            btnQEPOWERMSTD.Width = 160;
+            btnQEPOWERMSTD.Click += new EventHandler(btnQEPOWERMSTD_click);
+            flowPanelProducts.AddControl(btnQEPOWERMSTD);
+            lblQEPOWERMSTD.Text = btnQEPOWERMSTD.Text;
+            lblQEPOWERMSTD.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQEPOWERMSTD.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQEPOWERMSTD.Height = 13;
+            lblQEPOWERMSTD.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQEPOWERMSTD.ForeColor = System.Drawing.Color.White;
+            btnQEPOWERMSTD.Controls.Add(lblQEPOWERMSTD);
 
             //QE-POWER-M-PLUS
-            btn37.Name = "btnQEPOWERMPLUS";
-            btn37.Text = "QE-POWER-M-PLUS";
-            btn37.ToolTip = "QE-POWER-M-PLUS";
-            btn37.Image = common.ResizeImage(Properties.Resources.QE_POWER_M_524, 160, 100);
-            btn37.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn37.Height = 100;
-            btn37.Width = 160;
-            btn37.Click += new EventHandler(btnQEPOWERMPLUS_click);
-            flowPanelProducts.AddControl(btn37);
-            name37.Text = btn37.Text;
-            name37.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name37.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name37.Height = 13;
-            name37.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name37.ForeColor = System.Drawing.Color.White;
-            btn37.Controls.Add(name37);
+            btnQEPOWERMPLUS.Name = "btnQEPOWERMPLUS";
+            btnQEPOWERMPLUS.Text = "QE-POWER-M-PLUS";
+            btnQEPOWERMPLUS.ToolTip = "QE-POWER-M-PLUS";
+            btnQEPOWERMPLUS.Image = common.ResizeImage(Properties.Resources.QE_POWER_M_524, 160, 100);
+            btnQEPOWERMPLUS.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQEPOWERMPLUS.Height = 100;
+            btnQEPOWERMPLUS.Width = 160;
+            btnQEPOWERMPLUS.Click += new EventHandler(btnQEPOWERMPLUS_click);
+            flowPanelProducts.AddControl(btnQEPOWERMPLUS);
+            lblQEPOWERMPLUS.Text = btnQEPOWERMPLUS.Text;
+            lblQEPOWERMPLUS.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQEPOWERMPLUS.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQEPOWERMPLUS.Height = 13;
+            lblQEPOWERMPLUS.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQEPOWERMPLUS.ForeColor = System.Drawing.Color.White;
+            btnQEPOWERMPLUS.Controls.Add(lblQEPOWERMPLUS);
 
             //QE-CURRENT-485
-            btn15.Name = "btnQECURRENT485";
-            btn15.Text = "QE-CURRENT-485";
-            btn15.ToolTip = "QE-CURRENT-485";
-            btn15.Image = common.ResizeImage(Properties.Resources.QE_CURRENT_485_521, 160, 100);
-            btn15.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn15.Height = 100;
-            btn15.Width = 160;
-            btn15.Click += new EventHandler(btnQECURRENT485_click);
-            flowPanelProducts.AddControl(btn15);
-            name15.Text = btn15.Text;
-            name15.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name15.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name15.Height = 13;
-            name15.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name15.ForeColor = System.Drawing.Color.White;
-            btn15.Controls.Add(name15);
+            btnQECURRENT485.Name = "btnQECURRENT485";
+            btnQECURRENT485.Text = "QE-CURRENT-485";
+            btnQECURRENT485.ToolTip = "QE-CURRENT-485";
+            btnQECURRENT485.Image = common.ResizeImage(Properties.Resources.QE_CURRENT_485_521, 160, 100);
+            btnQECURRENT485.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQECURRENT485.Height = 100;
+            btnQECURRENT485.Width = 160;
+            btnQECURRENT485.Click += new EventHandler(btnQECURRENT485_click);
+            flowPanelProducts.AddControl(btnQECURRENT485);
+            lblQECURRENT485.Text = btnQECURRENT485.Text;
+            lblQECURRENT485.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQECURRENT485.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQECURRENT485.Height = 13;
+            lblQECURRENT485.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQECURRENT485.ForeColor = System.Drawing.Color.White;
+            btnQECURRENT485.Controls.Add(lblQECURRENT485);
 
             //QE-CURRENT-485-H
-            btn25.Name = "btnQECURRENT485H";
-            btn25.Text = "QE-CURRENT-485-H";
-            btn25.ToolTip = "QE-CURRENT-485-H";
-            btn25.Image = common.ResizeImage(Properties.Resources.QE_CURRENT_485_521, 160, 100);
-            btn25.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn25.Height = 100;
-            btn25.Width = 160;
-            btn25.Click += new EventHandler(btnQECURRENT485H_click);
-            flowPanelProducts.AddControl(btn25);
-            name25.Text = btn25.Text;
-            name25.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name25.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name25.Height = 13;
-            name25.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name25.ForeColor = System.Drawing.Color.White;
-            btn25.Controls.Add(name25);
+            btnQECURRENT485H.Name = "btnQECURRENT485H";
+            btnQECURRENT485H.Text = "QE-CURRENT-485-H";
+            btnQECURRENT485H.ToolTip = "QE-CURRENT-485-H";
+            btnQECURRENT485H.Image = common.ResizeImage(Properties.Resources.QE_CURRENT_485_521, 160, 100);
+            btnQECURRENT485H.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQECURRENT485H.Height = 100;
+            btnQECURRENT485H.Width = 160;
+            btnQECURRENT485H.Click += new EventHandler(btnQECURRENT485H_click);
+            flowPanelProducts.AddControl(btnQECURRENT485H);
+            lblQECURRENT485H.Text = btnQECURRENT485H.Text;
+            lblQECURRENT485H.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQECURRENT485H.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQECURRENT485H.Height = 13;
+            lblQECURRENT485H.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQECURRENT485H.ForeColor = System.Drawing.Color.White;
+            btnQECURRENT485H.Controls.Add(lblQECURRENT485H);
 
             //QA-POWER-M
-            btn3.Name = "btnQAPOWERM";
-            btn3.Text = "QA-POWER-M";
-            btn3.ToolTip = "QA-POWER-M";
-            btn3.Image = common.ResizeImage(Properties.Resources.QA_POWER_M_545, 160, 100);
-            btn3.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn3.Height = 100;
-            btn3.Width = 160;
-            btn3.Click += new EventHandler(btnQAPOWERM_click);
-            flowPanelProducts.AddControl(btn3);
-            name3.Text = btn3.Text;
-            name3.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name3.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name3.Height = 13;
-            name3.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name3.ForeColor = System.Drawing.Color.White;
-            btn3.Controls.Add(name3);
+            btnQAPOWERM.Name = "btnQAPOWERM";
+            btnQAPOWERM.Text = "QA-POWER-M";
+            btnQAPOWERM.ToolTip = "QA-POWER-M";
+            btnQAPOWERM.Image = common.ResizeImage(Properties.Resources.QA_POWER_M_545, 160, 100);
+            btnQAPOWERM.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQAPOWERM.Height = 100;
+            btnQAPOWERM.Width = 160;
+            btnQAPOWERM.Click += new EventHandler(btnQAPOWERM_click);
+            flowPanelProducts.AddControl(btnQAPOWERM);
+            lblQAPOWERM.Text = btnQAPOWERM.Text;
+            lblQAPOWERM.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQAPOWERM.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQAPOWERM.Height = 13;
+            lblQAPOWERM.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQAPOWERM.ForeColor = System.Drawing.Color.White;
+            btnQAPOWERM.Controls.Add(lblQAPOWERM);
 
             //QA-POWER-M-LV
-            btn33.Name = "btnQAPOWERMLV";
-            btn33.Text = "QA-POWER-M-LV";
-            btn33.ToolTip = "QA-POWER-M-LV";
-            btn33.Image = common.ResizeImage(Properties.Resources.QA_POWER_M_545, 160, 100);
-            btn33.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn33.Height = 100;
-            btn33.Width = 160;
-            btn33.Click += new EventHandler(btnQAPOWERMLV_click);
-            flowPanelProducts.AddControl(btn33);
-            name33.Text = btn33.Text;
-            name33.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name33.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name33.Height = 13;
-            name33.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name33.ForeColor = System.Drawing.Color.White;
-            btn33.Controls.Add(name33);
+            btnQAPOWERMLV.Name = "btnQAPOWERMLV";
+            btnQAPOWERMLV.Text = "QA-POWER-M-LV";
+            btnQAPOWERMLV.ToolTip = "QA-POWER-M-LV";
+            btnQAPOWERMLV.Image = common.ResizeImage(Properties.Resources.QA_POWER_M_545, 160, 100);
+            btnQAPOWERMLV.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQAPOWERMLV.Height = 100;
+            btnQAPOWERMLV.Width = 160;
+            btnQAPOWERMLV.Click += new EventHandler(btnQAPOWERMLV_click);
+            flowPanelProducts.AddControl(btnQAPOWERMLV);
+            lblQAPOWERMLV.Text = btnQAPOWERMLV.Text;
+            lblQAPOWERMLV.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQAPOWERMLV.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQAPOWERMLV.Height = 13;
+            lblQAPOWERMLV.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQAPOWERMLV.ForeColor = System.Drawing.Color.White;
+            btnQAPOWERMLV.Controls.Add(lblQAPOWERMLV);
 
             //QA-OMNI
-            btn5.Name = "btnQAOMNI";
-            btn5.Text = "QA-OMNI";
-            btn5.ToolTip = "QA-OMNI";
-            btn5.Image = common.ResizeImage(Properties.Resources.QA_OMNI_542, 160, 100);
-            btn5.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn5.Height = 100;
-            btn5.Width = 160;
-            btn5.Click += new EventHandler(btnQAOMNI_click);
-            flowPanelProducts.AddControl(btn5);
-            name5.Text = btn5.Text;
-            name5.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name5.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name5.Height = 13;
-            name5.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name5.ForeColor = System.Drawing.Color.White;
-            btn5.Controls.Add(name5);
+            btnQAOMNI.Name = "btnQAOMNI";
+            btnQAOMNI.Text = "QA-OMNI";
+            btnQAOMNI.ToolTip = "QA-OMNI";
+            btnQAOMNI.Image = common.ResizeImage(Properties.Resources.QA_OMNI_542, 160, 100);
+            btnQAOMNI.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQAOMNI.Height = 100;
+            btnQAOMNI.Width = 160;
+            btnQAOMNI.Click += new EventHandler(btnQAOMNI_click);
+            flowPanelProducts.AddControl(btnQAOMNI);
+            lblQAOMNI.Text = btnQAOMNI.Text;
+            lblQAOMNI.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQAOMNI.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQAOMNI.Height = 13;
+            lblQAOMNI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQAOMNI.ForeColor = System.Drawing.Color.White;
+            btnQAOMNI.Controls.Add(lblQAOMNI);
 
             //QA-TEMP
-            btn10.Name = "btnQATEMP";
-            btn10.Text = "QA-TEMP";
-            btn10.ToolTip = "QA-TEMP";
-            btn10.Image = common.ResizeImage(Properties.Resources.QA_TEMP_551, 160, 100);
-            btn10.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn10.Height = 100;
-            btn10.Width = 160;
-            btn10.Click += new EventHandler(btnQATEMP_click);
-            flowPanelProducts.AddControl(btn10);
-            name10.Text = btn10.Text;
-            name10.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name10.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name10.Height = 13;
-            name10.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name10.ForeColor = System.Drawing.Color.White;
-            btn10.Controls.Add(name10);
+            btnQATEMP.Name = "btnQATEMP";
+            btnQATEMP.Text = "QA-TEMP";
+            btnQATEMP.ToolTip = "QA-TEMP";
+            btnQATEMP.Image = common.ResizeImage(Properties.Resources.QA_TEMP_551, 160, 100);
+            btnQATEMP.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQATEMP.Height = 100;
+            btnQATEMP.Width = 160;
+            btnQATEMP.Click += new EventHandler(btnQATEMP_click);
+            flowPanelProducts.AddControl(btnQATEMP);
+            lblQATEMP.Text = btnQATEMP.Text;
+            lblQATEMP.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQATEMP.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQATEMP.Height = 13;
+            lblQATEMP.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQATEMP.ForeColor = System.Drawing.Color.White;
+            btnQATEMP.Controls.Add(lblQATEMP);
 
             //QA-VI
-            btn11.Name = "btnQAVI";
-            btn11.Text = "QA-VI";
-            btn11.ToolTip = "QA-VI";
-            btn11.Image = common.ResizeImage(Properties.Resources.QA_VI_554, 160, 100);
-            btn11.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn11.Height = 100;
-            btn11.Width = 160;
-            btn11.Click += new EventHandler(btnQAVI_click);
-            flowPanelProducts.AddControl(btn11);
-            name11.Text = btn11.Text;
-            name11.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name11.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name11.Height = 13;
-            name11.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name11.ForeColor = System.Drawing.Color.White;
-            btn11.Controls.Add(name11);
+            btnQAVI.Name = "btnQAVI";
+            btnQAVI.Text = "QA-VI";
+            btnQAVI.ToolTip = "QA-VI";
+            btnQAVI.Image = common.ResizeImage(Properties.Resources.QA_VI_554, 160, 100);
+            btnQAVI.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQAVI.Height = 100;
+            btnQAVI.Width = 160;
+            btnQAVI.Click += new EventHandler(btnQAVI_click);
+            flowPanelProducts.AddControl(btnQAVI);
+            lblQAVI.Text = btnQAVI.Text;
+            lblQAVI.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQAVI.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQAVI.Height = 13;
+            lblQAVI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQAVI.ForeColor = System.Drawing.Color.White;
+            btnQAVI.Controls.Add(lblQAVI);
 
             //QA-12DI-4DO
-            btn9.Name = "btnQA12DI4DO";
-            btn9.Text = "QA-12DI-4DO";
-            btn9.ToolTip = "QA-12DI-4DO";
-            btn9.Image = common.ResizeImage(Properties.Resources.QA_12DI_4DO_536, 160, 100);
-            btn9.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn9.Height = 100;
-            btn9.Width = 160;
-            btn9.Click += new EventHandler(btnQA12DI4DO_click);
-            flowPanelProducts.AddControl(btn9);
-            name9.Text = btn9.Text;
-            name9.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name9.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name9.Height = 13;
-            name9.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name9.ForeColor = System.Drawing.Color.White;
-            btn9.Controls.Add(name9);
+            btnQA12DI4DO.Name = "btnQA12DI4DO";
+            btnQA12DI4DO.Text = "QA-12DI-4DO";
+            btnQA12DI4DO.ToolTip = "QA-12DI-4DO";
+            btnQA12DI4DO.Image = common.ResizeImage(Properties.Resources.QA_12DI_4DO_536, 160, 100);
+            btnQA12DI4DO.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQA12DI4DO.Height = 100;
+            btnQA12DI4DO.Width = 160;
+            btnQA12DI4DO.Click += new EventHandler(btnQA12DI4DO_click);
+            flowPanelProducts.AddControl(btnQA12DI4DO);
+            lblQA12DI4DO.Text = btnQA12DI4DO.Text;
+            lblQA12DI4DO.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQA12DI4DO.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQA12DI4DO.Height = 13;
+            lblQA12DI4DO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQA12DI4DO.ForeColor = System.Drawing.Color.White;
+            btnQA12DI4DO.Controls.Add(lblQA12DI4DO);
 
             //QE-8DI
-            btn34.Name = "btnQE8DI";
-            btn34.Text = "QE-8DI";
-            btn34.ToolTip = "QE-8DI";
-            btn34.Image = common.ResizeImage(Properties.Resources.QE_8DI_503, 160, 100);
-            btn34.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn34.Height = 100;
-            btn34.Width = 160;
-            btn34.Click += new EventHandler(btnQE8DI_click);
-            flowPanelProducts.AddControl(btn34);
-            name34.Text = btn34.Text;
-            name34.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name34.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name34.Height = 13;
-            name34.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name34.ForeColor = System.Drawing.Color.White;
-            btn34.Controls.Add(name34);
+            btnQE8DI.Name = "btnQE8DI";
+            btnQE8DI.Text = "QE-8DI";
+            btnQE8DI.ToolTip = "QE-8DI";
+            btnQE8DI.Image = common.ResizeImage(Properties.Resources.QE_8DI_503, 160, 100);
+            btnQE8DI.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQE8DI.Height = 100;
+            btnQE8DI.Width = 160;
+            btnQE8DI.Click += new EventHandler(btnQE8DI_click);
+            flowPanelProducts.AddControl(btnQE8DI);
+            lblQE8DI.Text = btnQE8DI.Text;
+            lblQE8DI.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQE8DI.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQE8DI.Height = 13;
+            lblQE8DI.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQE8DI.ForeColor = System.Drawing.Color.White;
+            btnQE8DI.Controls.Add(lblQE8DI);
 
             //QA-8DO
-            btn27.Name = "btnQA8DO";
-            btn27.Text = "QA-8DO";
-            btn27.ToolTip = "QA-8DO";
-            btn27.Image = common.ResizeImage(Properties.Resources.QA_8DO_533, 160, 100);
-            btn27.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
-            btn27.Height = 100;
-            btn27.Width = 160;
-            btn27.Click += new EventHandler(btnQA8DO_click);
-            flowPanelProducts.AddControl(btn27);
-            name27.Text = btn27.Text;
-            name27.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
-            name27.Dock = System.Windows.Forms.DockStyle.Bottom;
-            name27.Height = 13;
-            name27.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
-            name27.ForeColor = System.Drawing.Color.White;
-            btn27.Controls.Add(name27);
+            btnQA8DO.Name = "btnQA8DO";
+            btnQA8DO.Text = "QA-8DO";
+            btnQA8DO.ToolTip = "QA-8DO";
+            btnQA8DO.Image = common.ResizeImage(Properties.Resources.QA_8DO_533, 160, 100);
+            btnQA8DO.ImageLocation = DevExpress.XtraEditors.ImageLocation.MiddleLeft;
+            btnQA8DO.Height = 100;
+            btnQA8DO.Width = 160;
+            btnQA8DO.Click += new EventHandler(btnQA8DO_click);
+            flowPanelProducts.AddControl(btnQA8DO);
+            lblQA8DO.Text = btnQA8DO.Text;
+            lblQA8DO.BackColor = System.Drawing.Color.FromArgb(0, 178, 148);
+            lblQA8DO.Dock = System.Windows.Forms.DockStyle.Bottom;
+            lblQA8DO.Height = 13;
+            lblQA8DO.TextAlign = System.Drawing.ContentAlignment.MiddleCenter;
+            lblQA8DO.ForeColor = System.Drawing.Color.White;
+            btnQA8DO.Controls.Add(lblQA8DO);
         }
 
         #region btn_click
@@ -591,9 +591,8 @@ namespace Q_Wiz_04.UI.Modules
             // branch receives the product number alone, so changing a default has no effect there.
             if (onlineConf)
             {
-                // This number must equal the one in the offline branch and the suffix of the btn
-                // field. It is the only product identifier passed on, so a mismatch opens the
-                // wrong product.
+                // This number must equal the one in the offline branch. It is the only product
+                // identifier passed on, so a mismatch opens the wrong product.
                 mainForm.openSerialPortComm(false, mbusSetting, 4);
             }
             else
@@ -1113,120 +1112,120 @@ namespace Q_Wiz_04.UI.Modules
             // same prefix still pass. Picking QI-POWER-485 leaves five tiles: the plain one plus
             // -100, -300, -LV and -300-LV. Picking QA-POWER-M or QE-CURRENT-485 leaves two tiles
             // each.
-            if ((btn4.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn4);
+            if ((btnQI50V485.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQI50V485);
             else
-                flowPanelProducts.Controls.Remove(btn4);
+                flowPanelProducts.Controls.Remove(btnQI50V485);
             //QI_300_V_485
-            if ((btn16.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn16);
+            if ((btnQI300V485.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQI300V485);
             else
-                flowPanelProducts.Controls.Remove(btn16);
+                flowPanelProducts.Controls.Remove(btnQI300V485);
             //QI_POWER_485
-            if ((btn7.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn7);
+            if ((btnQIPOWER485.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQIPOWER485);
             else
-                flowPanelProducts.Controls.Remove(btn7);
+                flowPanelProducts.Controls.Remove(btnQIPOWER485);
             //QI_POWER_485_100
-            if ((btn48.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn48);
+            if ((btnQIPOWER485100.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQIPOWER485100);
             else
-                flowPanelProducts.Controls.Remove(btn48);
+                flowPanelProducts.Controls.Remove(btnQIPOWER485100);
             //QI_POWER_485_300
-            if ((btn18.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn18);
+            if ((btnQIPOWER485300.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQIPOWER485300);
             else
-                flowPanelProducts.Controls.Remove(btn18);
+                flowPanelProducts.Controls.Remove(btnQIPOWER485300);
             //QI_POWER_485_LV
-            if ((btn19.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn19);
+            if ((btnQIPOWER485LV.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQIPOWER485LV);
             else
-                flowPanelProducts.Controls.Remove(btn19);
+                flowPanelProducts.Controls.Remove(btnQIPOWER485LV);
             //QI_POWER_485_300_LV
-            if ((btn22.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn22);
+            if ((btnQIPOWER485300LV.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQIPOWER485300LV);
             else
-                flowPanelProducts.Controls.Remove(btn22);
+                flowPanelProducts.Controls.Remove(btnQIPOWER485300LV);
             //QI_50_DO_485
-            if ((btn50.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn50);
+            if ((btnQI50DO485.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQI50DO485);
             else
-                flowPanelProducts.Controls.Remove(btn50);
+                flowPanelProducts.Controls.Remove(btnQI50DO485);
             //QE_POWER_T_STD
-            if ((btn23.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn23);
+            if ((btnQEPOWERTSTD.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQEPOWERTSTD);
             else
-                flowPanelProducts.Controls.Remove(btn23);
+                flowPanelProducts.Controls.Remove(btnQEPOWERTSTD);
             //QE_POWER_T_PLUS
-            if ((btn28.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn28);
+            if ((btnQEPOWERTPLUS.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQEPOWERTPLUS);
             else
-                flowPanelProducts.Controls.Remove(btn28);
+                flowPanelProducts.Controls.Remove(btnQEPOWERTPLUS);
             //QE_POWER_T_PRO
-            if ((btn32.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn32);
+            if ((btnQEPOWERTPRO.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQEPOWERTPRO);
             else
-                flowPanelProducts.Controls.Remove(btn32);
+                flowPanelProducts.Controls.Remove(btnQEPOWERTPRO);
             //QE_POWER_M_STD
-            if ((btn36.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn36);
+            if ((btnQEPOWERMSTD.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQEPOWERMSTD);
             else
-                flowPanelProducts.Controls.Remove(btn36);
+                flowPanelProducts.Controls.Remove(btnQEPOWERMSTD);
             //QE_POWER_M_PLUS
-            if ((btn37.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn37);
+            if ((btnQEPOWERMPLUS.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQEPOWERMPLUS);
             else
-                flowPanelProducts.Controls.Remove(btn37);
+                flowPanelProducts.Controls.Remove(btnQEPOWERMPLUS);
             //QE_CURRENT_485
-            if ((btn15.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn15);
+            if ((btnQECURRENT485.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQECURRENT485);
             else
-                flowPanelProducts.Controls.Remove(btn15);
+                flowPanelProducts.Controls.Remove(btnQECURRENT485);
             //QE_CURRENT_485_H
-            if ((btn25.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn25);
+            if ((btnQECURRENT485H.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQECURRENT485H);
             else
-                flowPanelProducts.Controls.Remove(btn25);
+                flowPanelProducts.Controls.Remove(btnQECURRENT485H);
             //QA_POWER_M
-            if ((btn3.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn3);
+            if ((btnQAPOWERM.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQAPOWERM);
             else
-                flowPanelProducts.Controls.Remove(btn3);
+                flowPanelProducts.Controls.Remove(btnQAPOWERM);
             //QA_POWER_M_LV
-            if ((btn33.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn33);
+            if ((btnQAPOWERMLV.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQAPOWERMLV);
             else
-                flowPanelProducts.Controls.Remove(btn33);
+                flowPanelProducts.Controls.Remove(btnQAPOWERMLV);
             //QA_OMNI
-            if ((btn5.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn5);
+            if ((btnQAOMNI.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQAOMNI);
             else
-                flowPanelProducts.Controls.Remove(btn5);
+                flowPanelProducts.Controls.Remove(btnQAOMNI);
             //QA_TEMP
-            if ((btn10.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn10);
+            if ((btnQATEMP.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQATEMP);
             else
-                flowPanelProducts.Controls.Remove(btn10);
+                flowPanelProducts.Controls.Remove(btnQATEMP);
             //QA_VI
-            if ((btn11.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn11);
+            if ((btnQAVI.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQAVI);
             else
-                flowPanelProducts.Controls.Remove(btn11);
+                flowPanelProducts.Controls.Remove(btnQAVI);
             //QA_12DI_4DO
-            if ((btn9.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn9);
+            if ((btnQA12DI4DO.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQA12DI4DO);
             else
-                flowPanelProducts.Controls.Remove(btn9);
+                flowPanelProducts.Controls.Remove(btnQA12DI4DO);
             //QE_8DI
-            if ((btn34.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn34);
+            if ((btnQE8DI.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQE8DI);
             else
-                flowPanelProducts.Controls.Remove(btn34);
+                flowPanelProducts.Controls.Remove(btnQE8DI);
             //QA_8DO
-            if ((btn27.Text).StartsWith(comboBoxEdit1.Text, true, culture))
-                flowPanelProducts.AddControl(btn27);
+            if ((btnQA8DO.Text).StartsWith(comboBoxEdit1.Text, true, culture))
+                flowPanelProducts.AddControl(btnQA8DO);
             else
-                flowPanelProducts.Controls.Remove(btn27);
+                flowPanelProducts.Controls.Remove(btnQA8DO);
         }
     }
 }
