@@ -21,8 +21,8 @@ namespace QWiz04.Tests
             Assert.Equal("None", common.retParityFromReg(7));
             Assert.Equal(0, common.retStopBitIndex(StopBits.One));
             Assert.Equal(1, common.retStopBitIndex(StopBits.OnePointFive));
-            Assert.Equal(1, common.retDataBit(7));
-            Assert.Equal(0, common.retDataBit(9));
+            Assert.Equal(1, common.retDataBitIndex(7));
+            Assert.Equal(0, common.retDataBitIndex(9));
         }
 
         [Fact]

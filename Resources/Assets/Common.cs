@@ -71,7 +71,7 @@ namespace Q_Wiz_04.Resources.Assets
         /// <summary>
         /// Only 7 maps to index 1; every other count maps to 0, the entry for 8.
         /// </summary>
-        public int retDataBit(int dataBit)
+        public int retDataBitIndex(int dataBit)
         {
             int index = 1;
 

@@ -740,16 +740,16 @@ namespace Q_Wiz_04.Resources.Classes
         /// </summary>
         public int getMID()
         {
-            int fcID = 0;
+            int mid = 0;
             if (modbusClient.Connected)
             {
                 var inputRegister = 0x00;
                 var noOfRegisters = 0x01;
 
                 var registerVal = modbusClient.ReadHoldingRegisters(inputRegister, noOfRegisters);
-                fcID = registerVal[0];
+                mid = registerVal[0];
             }
-            return fcID;
+            return mid;
         }
 
         /// <summary>
@@ -758,7 +758,7 @@ namespace Q_Wiz_04.Resources.Classes
         /// </summary>
         public bool reconnectIfNotConnected()
         {
-            bool resultT = false;
+            bool result = false;
 
             if (!modbusClient.Connected)
             {
@@ -770,7 +770,7 @@ namespace Q_Wiz_04.Resources.Classes
 
                     Console.WriteLine("Reconnected");
                     StartMonitoring();
-                    resultT = true;
+                    result = true;
                 }
                 else
                 {
@@ -781,9 +781,9 @@ namespace Q_Wiz_04.Resources.Classes
             }
             else
             {
-                resultT = true;
+                result = true;
             }
-            return resultT;
+            return result;
         }
 
         /// <summary>
@@ -793,7 +793,7 @@ namespace Q_Wiz_04.Resources.Classes
         /// </summary>
         private bool modbusClientConnect()
         {
-            bool resultT = false;
+            bool result = false;
 
             string[] ports = SerialPort.GetPortNames();
 
@@ -814,9 +814,9 @@ namespace Q_Wiz_04.Resources.Classes
 
             if (modbusClient.Connected)
             {
-                resultT = true;
+                result = true;
             }
-            return resultT;
+            return result;
         }
 
         /// <summary>

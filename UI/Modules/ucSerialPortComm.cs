@@ -23,7 +23,7 @@ namespace Q_Wiz_04.UI.Modules
             cmbBaud.SelectedIndex = common.retBaudIndex(mbusSetting.baudrate);
             cmbParity.SelectedIndex = common.retParityIndex(mbusSetting.parity);
             cmbStopBits.SelectedIndex = common.retStopBitIndex(mbusSetting.stopBits);
-            cmbDataBits.SelectedIndex = common.retDataBit(mbusSetting.dataBits);
+            cmbDataBits.SelectedIndex = common.retDataBitIndex(mbusSetting.dataBits);
             spSlaveID.EditValue = mbusSetting.slaveID;
             rdConnType.SelectedIndex = tcpip ? 1 : 0;
         }
