@@ -57,9 +57,9 @@ namespace Q_Wiz_04.UI.Modules.Products
             string fileContent = File.ReadAllText(filePath);
             var configData = JsonConvert.DeserializeObject<Dictionary<string, string>>(fileContent);
 
-            string parity = GetParameterValue(configData, nameof(ModbusRTUSetting.parity));
+            string text = GetParameterValue(configData, nameof(ModbusRTUSetting.parity));
             // Mark, Space or a missing key become Parity.None.
-            switch (parity)
+            switch (text)
             {
                 case "None":
                     instance.ModbusRTUSetting.parity = Parity.None;
@@ -75,11 +75,11 @@ namespace Q_Wiz_04.UI.Modules.Products
                     break;
             }
 
-            parity = "";
-            parity = GetParameterValue(configData, nameof(ModbusRTUSetting.stopBits));
+            text = "";
+            text = GetParameterValue(configData, nameof(ModbusRTUSetting.stopBits));
             // The variable now holds the stop-bits text. OnePointFive or a missing key become
             // StopBits.One.
-            switch (parity)
+            switch (text)
             {
                 case "One":
                     instance.ModbusRTUSetting.stopBits = StopBits.One;
