@@ -10,7 +10,7 @@ namespace Q_Wiz_04.UI.Modules.Products
 {
     public partial class ParamQEPOWERX
     {
-        public ModbusRtuDevice tempProd;
+        public ModbusRtuDevice device;
         private MainView mainForm = null;
         public ModbusProduct modbusProduct = null;
         public List<Tuple<int, string>> myListQEPOWERT = new List<Tuple<int, string>>();
@@ -20,7 +20,7 @@ namespace Q_Wiz_04.UI.Modules.Products
             // The as cast leaves mainForm null, without throwing, when callingForm is not a
             // MainView, so later uses must allow for null.
             mainForm = callingForm as MainView;
-            tempProd = connDevice;
+            device = connDevice;
             registerProduct();
             createRegAlarm();
         }
@@ -319,7 +319,7 @@ namespace Q_Wiz_04.UI.Modules.Products
                 }
             }
 
-            modbusProduct = new ModbusProduct("QE-POWER", registers, mainForm, tempProd);
+            modbusProduct = new ModbusProduct("QE-POWER", registers, mainForm, device);
         }
 
         /// <summary>
